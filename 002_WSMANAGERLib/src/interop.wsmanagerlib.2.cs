@@ -1,0 +1,1058 @@
+/*
+ * Turns .NET event subscriptions into COM connection-point advisories for two event interfaces of
+ * a COM object. Each provider casts the object to IConnectionPointContainer and finds one
+ * connection point by interface ID on the first subscription. Every add call creates a new sink
+ * helper, advises it and stores the returned cookie and the caller's delegate in a shared list.
+ * Every remove call unadvises the first helper with an equal delegate. When the list empties, the
+ * connection point is released and both fields go back to null, so the next add looks it up again.
+ * All adds and removes lock the provider instance.
+ */
+namespace WSMANAGERLib
+{
+    using System;
+    using System.Collections;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+
+    #pragma warning disable 108
+
+    internal sealed partial class _IWSTestImportExportEvents_EventProvider : _IWSTestImportExportEvents_Event, IDisposable
+    {
+        /// <summary>
+        /// Set once by the constructor, whose cast throws InvalidCastException for any object that
+        /// is not a container. Init queries it again each time the connection point is needed after
+        /// a release.
+        /// </summary>
+        private IConnectionPointContainer m_ConnectionPointContainer;
+        /// <summary>
+        /// Holds one sink helper per successful add call, for any of the four events. It is null
+        /// before the first add and after the last helper is removed, which is why the remove
+        /// methods test it before looping.
+        /// </summary>
+        private ArrayList m_aEventSinkHelpers;
+        /// <summary>
+        /// Null before the first add and after the list empties. The add methods test this field,
+        /// not the list, to decide whether Init must run.
+        /// </summary>
+        private IConnectionPoint m_ConnectionPoint;
+
+        /// <summary>
+        /// Looks up the connection point for the event interface named by the GUID below and starts
+        /// an empty helper list; every caller already holds the provider lock.
+        /// </summary>
+        private void Init()
+        {
+            // Caller has to lock this
+            IConnectionPoint cp = null;
+            // Edit these bytes only as a whole identifier: the Guid(byte[]) constructor needs
+            // exactly 16 bytes and throws ArgumentException otherwise.
+            Guid g = new Guid(new byte[] { (byte)(0x02), (byte)(0x8F), (byte)(0x52), (byte)(0x06), (byte)(0xDB), (byte)(0x57), (byte)(0x04), (byte)(0x49), (byte)(0xAE), (byte)(0x9B), (byte)(0xCB), (byte)(0xF5), (byte)(0xE0), (byte)(0x4B), (byte)(0x58), (byte)(0x20) });
+            // The ComTypes declaration returns void, so a failing HRESULT becomes an exception
+            // here. In that case neither field is assigned and the calling add method leaves
+            // through its finally block without advising.
+            m_ConnectionPointContainer.FindConnectionPoint(ref g, out cp);
+            m_ConnectionPoint = (IConnectionPoint)cp;
+            // A fresh list is safe because Init only runs when m_ConnectionPoint is null, and
+            // every path that nulls it also nulls this list, so no live helper is dropped.
+            m_aEventSinkHelpers = new ArrayList();
+        }
+
+        /// <summary>
+        /// Gives e its own COM connection: one new helper and one Advise per call. Adding the same
+        /// delegate twice makes two helpers with two cookies, and each needs its own remove. A null
+        /// e is still advised and stored, but no remove can match it, because removes skip helpers
+        /// whose delegate slot is null.
+        /// </summary>
+        public void add_OnImportSucceeded(_IWSTestImportExportEvents_OnImportSucceededEventHandler e)
+        {
+            // Taken before the try block so that the Exit in finally only runs when the lock is
+            // actually held. The same lock guards every add and remove on this provider.
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                // True on the first subscription, or on the first one after the list was emptied
+                // and the connection point released.
+                if (null == m_ConnectionPoint)
+                    Init();
+
+                // Create an event sink helper object...
+                _IWSTestImportExportEvents_SinkHelper EventSinkHelper = new _IWSTestImportExportEvents_SinkHelper();
+
+                // The value 0 is only a placeholder; it is stored on the helper only after Advise
+                // returns successfully.
+                int cookie = 0;
+                // The COM source now holds the helper and calls it for events on this interface.
+                // If Advise throws, the helper is never added to the list, so the list still
+                // matches the live connections.
+                m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+
+                // set the cookie returned by the Advise function
+                EventSinkHelper.m_dwCookie = cookie;
+
+                // Set the delegate
+                EventSinkHelper.m_OnImportSucceededDelegate = e;
+
+                // Add the sink helper to the event collection
+                m_aEventSinkHelpers.Add(EventSinkHelper);
+            }
+            finally
+            {
+                // Runs even when Init or Advise throws, so a failed subscription does not leave
+                // the provider locked.
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        /// <summary>
+        /// Undoes one earlier add that used an equal delegate. Delegate Equals compares target and
+        /// method, so a new delegate over the same instance and method matches too. Only the first
+        /// match is removed per call, and an unmatched e does nothing.
+        /// </summary>
+        public void remove_OnImportSucceeded(_IWSTestImportExportEvents_OnImportSucceededEventHandler e)
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                // Null when nothing was ever added or the last helper is already gone; then there
+                // is nothing to unadvise.
+                if (null != m_aEventSinkHelpers)
+                {
+                    // Loop through all the helper objects...
+                    foreach(_IWSTestImportExportEvents_SinkHelper helper in m_aEventSinkHelpers)
+                    {
+                        // Look for the helper object with the appropriate delegate...
+                        if (null != helper.m_OnImportSucceededDelegate && true == helper.m_OnImportSucceededDelegate.Equals(e))
+                        {
+                            // Unadvise and remove the helper from the list
+                            int cookie = helper.m_dwCookie;
+                            // Changing the list inside foreach works only because the loop breaks
+                            // right after. Another MoveNext on the ArrayList enumerator would
+                            // throw InvalidOperationException.
+                            m_aEventSinkHelpers.Remove(helper);
+                            // The helper has already left the list before this call, so if
+                            // Unadvise throws the list no longer holds it while the connection
+                            // point stays referenced.
+                            m_ConnectionPoint.Unadvise(cookie);
+
+                            // If the collection is empty then let go of the connection point.
+                            if (0 == m_aEventSinkHelpers.Count)
+                            {
+                                // Example: add A, add B, remove A leaves Count at 1 and keeps the
+                                // connection point. Then remove B drops Count to 0, reaches this
+                                // release, and the next add runs Init again.
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                // Nulled together with the connection point so both fields
+                                // describe the same idle state that the add and remove guards
+                                // test.
+                                m_aEventSinkHelpers = null;
+                            }
+
+                            // Break
+                            break;
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        /// <summary>
+        /// Follows the same steps as the import-success add but fills the export-success slot.
+        /// Helpers for every event of this interface share one list and one connection point.
+        /// </summary>
+        public void add_OnExportSucceeded(_IWSTestImportExportEvents_OnExportSucceededEventHandler e)
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                // If any other event of this interface already has a subscriber, the connection
+                // point is still held and no lookup happens.
+                if (null == m_ConnectionPoint)
+                    Init();
+
+                // Create an event sink helper object...
+                _IWSTestImportExportEvents_SinkHelper EventSinkHelper = new _IWSTestImportExportEvents_SinkHelper();
+
+                int cookie = 0;
+                // Each subscription gets its own cookie, so subscribing to two events leaves the
+                // COM source holding two separate sinks.
+                m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+
+                // set the cookie returned by the Advise function
+                EventSinkHelper.m_dwCookie = cookie;
+
+                // Set the delegate
+                EventSinkHelper.m_OnExportSucceededDelegate = e;
+
+                // Add the sink helper to the event collection
+                m_aEventSinkHelpers.Add(EventSinkHelper);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        /// <summary>
+        /// Only helpers whose export-success slot is set are considered, so a helper created by
+        /// another event's add is never removed here.
+        /// </summary>
+        public void remove_OnExportSucceeded(_IWSTestImportExportEvents_OnExportSucceededEventHandler e)
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (null != m_aEventSinkHelpers)
+                {
+                    // Loop through all the helper objects...
+                    foreach(_IWSTestImportExportEvents_SinkHelper helper in m_aEventSinkHelpers)
+                    {
+                        // Look for the helper object with the appropriate delegate...
+                        if (null != helper.m_OnExportSucceededDelegate && true == helper.m_OnExportSucceededDelegate.Equals(e))
+                        {
+                            // Unadvise and remove the helper from the list
+                            int cookie = helper.m_dwCookie;
+                            // Removed by reference before the break, while the enumerator is not
+                            // touched again.
+                            m_aEventSinkHelpers.Remove(helper);
+                            // Unadvise cuts only the connection tied to this cookie. Other helpers
+                            // keep receiving events through the same connection point.
+                            m_ConnectionPoint.Unadvise(cookie);
+
+                            // If the collection is empty then let go of the connection point.
+                            if (0 == m_aEventSinkHelpers.Count)
+                            {
+                                // The connection point is released only when no helper for any of
+                                // this interface's events remains, because they all share it.
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+
+                            // Break
+                            break;
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        /// <summary>
+        /// Subscribes e to import failures using the same steps as the other adds, giving it its
+        /// own helper and its own cookie.
+        /// </summary>
+        public void add_OnImportFailed(_IWSTestImportExportEvents_OnImportFailedEventHandler e)
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                // Shares the lazy lookup with the other adds, so the first add for any of the four
+                // events pays for it.
+                if (null == m_ConnectionPoint)
+                    Init();
+
+                // Create an event sink helper object...
+                _IWSTestImportExportEvents_SinkHelper EventSinkHelper = new _IWSTestImportExportEvents_SinkHelper();
+
+                int cookie = 0;
+                // If this throws, the local cookie is discarded together with the helper, so no
+                // helper with an unset cookie ever enters the list.
+                m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+
+                // set the cookie returned by the Advise function
+                EventSinkHelper.m_dwCookie = cookie;
+
+                // Set the delegate
+                EventSinkHelper.m_OnImportFailedDelegate = e;
+
+                // Add the sink helper to the event collection
+                m_aEventSinkHelpers.Add(EventSinkHelper);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        /// <summary>
+        /// Removes at most one import-failure subscription per call. A delegate that was added
+        /// twice needs two calls to be fully removed.
+        /// </summary>
+        public void remove_OnImportFailed(_IWSTestImportExportEvents_OnImportFailedEventHandler e)
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                // Guards against calls made before any add or after full teardown, when the list
+                // is null.
+                if (null != m_aEventSinkHelpers)
+                {
+                    // Loop through all the helper objects...
+                    foreach(_IWSTestImportExportEvents_SinkHelper helper in m_aEventSinkHelpers)
+                    {
+                        // Look for the helper object with the appropriate delegate...
+                        if (null != helper.m_OnImportFailedDelegate && true == helper.m_OnImportFailedDelegate.Equals(e))
+                        {
+                            // Unadvise and remove the helper from the list
+                            int cookie = helper.m_dwCookie;
+                            // As in the other removes, this is the only change to the list during
+                            // the loop, and the break follows it.
+                            m_aEventSinkHelpers.Remove(helper);
+                            // The cookie is read before the helper leaves the list, so this
+                            // unadvises the connection that was made for this exact subscription.
+                            m_ConnectionPoint.Unadvise(cookie);
+
+                            // If the collection is empty then let go of the connection point.
+                            if (0 == m_aEventSinkHelpers.Count)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+
+                            // Break
+                            break;
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        /// <summary>
+        /// Subscribes e to export failures. As in every add, the helper is advised before it is
+        /// listed, so the list holds only advised helpers.
+        /// </summary>
+        public void add_OnExportFailed(_IWSTestImportExportEvents_OnExportFailedEventHandler e)
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                // After an earlier full release, both fields are null here, and Init rebuilds them
+                // under the lock.
+                if (null == m_ConnectionPoint)
+                    Init();
+
+                // Create an event sink helper object...
+                _IWSTestImportExportEvents_SinkHelper EventSinkHelper = new _IWSTestImportExportEvents_SinkHelper();
+
+                int cookie = 0;
+                // Advise may call back into the helper on another thread once events flow; only
+                // the list and connection point are guarded by this lock.
+                m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+
+                // set the cookie returned by the Advise function
+                EventSinkHelper.m_dwCookie = cookie;
+
+                // Set the delegate
+                EventSinkHelper.m_OnExportFailedDelegate = e;
+
+                // Add the sink helper to the event collection
+                m_aEventSinkHelpers.Add(EventSinkHelper);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        /// <summary>
+        /// Removes the first helper whose export-failure delegate equals e. Helpers for other
+        /// events are left alone even when the loop passes over them.
+        /// </summary>
+        public void remove_OnExportFailed(_IWSTestImportExportEvents_OnExportFailedEventHandler e)
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                // Null means every subscription is already gone, so the call returns without
+                // touching the connection point.
+                if (null != m_aEventSinkHelpers)
+                {
+                    // Loop through all the helper objects...
+                    foreach(_IWSTestImportExportEvents_SinkHelper helper in m_aEventSinkHelpers)
+                    {
+                        // Look for the helper object with the appropriate delegate...
+                        if (null != helper.m_OnExportFailedDelegate && true == helper.m_OnExportFailedDelegate.Equals(e))
+                        {
+                            // Unadvise and remove the helper from the list
+                            int cookie = helper.m_dwCookie;
+                            m_aEventSinkHelpers.Remove(helper);
+                            // Cuts this one connection; the shared connection point is kept until
+                            // the list is empty.
+                            m_ConnectionPoint.Unadvise(cookie);
+
+                            // If the collection is empty then let go of the connection point.
+                            if (0 == m_aEventSinkHelpers.Count)
+                            {
+                                // Reached only by the removal that empties the list, so no
+                                // remaining helper still depends on this connection point.
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+
+                            // Break
+                            break;
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        // constructor
+        public _IWSTestImportExportEvents_EventProvider(Object obj)
+        {
+            // The cast is checked at construction, so an unsuitable object fails here and not at
+            // the first add. No connection point is looked up until an add needs one.
+            m_ConnectionPointContainer = (IConnectionPointContainer)obj;
+        }
+
+        public void Dispose()
+        {
+            Finalize();
+            // Called after the direct Finalize call so the runtime does not queue this object for
+            // finalization again.
+            GC.SuppressFinalize(this);
+        }
+    }
+
+    internal sealed partial class _IWSControllerEvents_EventProvider : _IWSControllerEvents_Event, IDisposable
+    {
+        /// <summary>
+        /// Must implement IConnectionPointContainer, which the constructor's cast enforces. It is
+        /// queried again each time the controller events' connection point has to be rebuilt.
+        /// </summary>
+        private IConnectionPointContainer m_ConnectionPointContainer;
+        /// <summary>
+        /// One helper per successful controller-event add, for any of the seven events. It is null
+        /// whenever no subscription is live.
+        /// </summary>
+        private ArrayList m_aEventSinkHelpers;
+        /// <summary>
+        /// Shared by all seven controller events. Its null state is what triggers Init in every add
+        /// method.
+        /// </summary>
+        private IConnectionPoint m_ConnectionPoint;
+
+        /// <summary>
+        /// Same lazy lookup as the import-export provider, but for the controller event interface;
+        /// callers must already hold the provider lock.
+        /// </summary>
+        private void Init()
+        {
+            // Caller has to lock this
+            IConnectionPoint cp = null;
+            // A distinct interface identifier from the import-export provider; replace all sixteen
+            // bytes together or none.
+            Guid g = new Guid(new byte[] { (byte)(0xA8), (byte)(0x18), (byte)(0xB5), (byte)(0x6C), (byte)(0xE5), (byte)(0x69), (byte)(0x03), (byte)(0x46), (byte)(0xBE), (byte)(0xB5), (byte)(0x61), (byte)(0x2C), (byte)(0x09), (byte)(0x81), (byte)(0x52), (byte)(0xB7) });
+            // A failing lookup throws before any field changes, leaving the provider idle for the
+            // next attempt.
+            m_ConnectionPointContainer.FindConnectionPoint(ref g, out cp);
+            m_ConnectionPoint = (IConnectionPoint)cp;
+            // Starts empty. The first helper is added by the add call that triggered this Init,
+            // under the same lock.
+            m_aEventSinkHelpers = new ArrayList();
+        }
+
+        /// <summary>
+        /// Gives the load-tool-status handler its own helper and cookie. Repeated adds of the same
+        /// delegate create independent connections.
+        /// </summary>
+        public void add_OnLoadToolStatusEvent(_IWSControllerEvents_OnLoadToolStatusEventEventHandler e)
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                // Lets the first subscription to any controller event set up the shared connection
+                // point.
+                if (null == m_ConnectionPoint)
+                    Init();
+
+                // Create an event sink helper object...
+                _IWSControllerEvents_SinkHelper EventSinkHelper = new _IWSControllerEvents_SinkHelper();
+
+                int cookie = 0;
+                // A helper is listed only after this succeeds, so a throw here leaves the list
+                // unchanged.
+                m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+
+                // set the cookie returned by the Advise function
+                EventSinkHelper.m_dwCookie = cookie;
+
+                // Set the delegate
+                EventSinkHelper.m_OnLoadToolStatusEventDelegate = e;
+
+                // Add the sink helper to the event collection
+                m_aEventSinkHelpers.Add(EventSinkHelper);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        /// <summary>
+        /// Removes one load-tool-status subscription whose delegate equals e. A null or unknown e
+        /// changes nothing.
+        /// </summary>
+        public void remove_OnLoadToolStatusEvent(_IWSControllerEvents_OnLoadToolStatusEventEventHandler e)
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (null != m_aEventSinkHelpers)
+                {
+                    // Loop through all the helper objects...
+                    foreach(_IWSControllerEvents_SinkHelper helper in m_aEventSinkHelpers)
+                    {
+                        // Look for the helper object with the appropriate delegate...
+                        if (null != helper.m_OnLoadToolStatusEventDelegate && true == helper.m_OnLoadToolStatusEventDelegate.Equals(e))
+                        {
+                            // Unadvise and remove the helper from the list
+                            int cookie = helper.m_dwCookie;
+                            // Safe only because the break follows; the foreach enumerator is never
+                            // advanced after this change.
+                            m_aEventSinkHelpers.Remove(helper);
+                            m_ConnectionPoint.Unadvise(cookie);
+
+                            // If the collection is empty then let go of the connection point.
+                            if (0 == m_aEventSinkHelpers.Count)
+                            {
+                                // Releases the wrapper only after the last controller-event helper
+                                // of any kind has been removed.
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+
+                            // Break
+                            break;
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        /// <summary>
+        /// Subscribes e to calculation completion with the same per-call helper, Advise and cookie
+        /// steps.
+        /// </summary>
+        public void add_OnFinishCalculation(_IWSControllerEvents_OnFinishCalculationEventHandler e)
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (null == m_ConnectionPoint)
+                    Init();
+
+                // Create an event sink helper object...
+                _IWSControllerEvents_SinkHelper EventSinkHelper = new _IWSControllerEvents_SinkHelper();
+
+                int cookie = 0;
+                // The cookie returned here is the only handle that later lets this exact
+                // connection be unadvised.
+                m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+
+                // set the cookie returned by the Advise function
+                EventSinkHelper.m_dwCookie = cookie;
+
+                // Set the delegate
+                EventSinkHelper.m_OnFinishCalculationDelegate = e;
+
+                // Add the sink helper to the event collection
+                m_aEventSinkHelpers.Add(EventSinkHelper);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        /// <summary>
+        /// Matches on the finish-calculation slot only. A helper made for another event is never
+        /// removed here, even if it stores an equal delegate.
+        /// </summary>
+        public void remove_OnFinishCalculation(_IWSControllerEvents_OnFinishCalculationEventHandler e)
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (null != m_aEventSinkHelpers)
+                {
+                    // Loop through all the helper objects...
+                    foreach(_IWSControllerEvents_SinkHelper helper in m_aEventSinkHelpers)
+                    {
+                        // Look for the helper object with the appropriate delegate...
+                        if (null != helper.m_OnFinishCalculationDelegate && true == helper.m_OnFinishCalculationDelegate.Equals(e))
+                        {
+                            // Unadvise and remove the helper from the list
+                            int cookie = helper.m_dwCookie;
+                            // Leaves the list first and is then unadvised, the same order used in
+                            // every remove.
+                            m_aEventSinkHelpers.Remove(helper);
+                            m_ConnectionPoint.Unadvise(cookie);
+
+                            // If the collection is empty then let go of the connection point.
+                            if (0 == m_aEventSinkHelpers.Count)
+                            {
+                                // Example: one subscription to finish-calculation and one to
+                                // cancellation. Removing both brings Count from 2 to 1 to 0, and
+                                // only the second removal reaches this release.
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+
+                            // Break
+                            break;
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        /// <summary>
+        /// Subscribes e to calculation cancellation. Each call adds exactly one list entry and one
+        /// COM connection.
+        /// </summary>
+        public void add_OnCalculationCanceled(_IWSControllerEvents_OnCalculationCanceledEventHandler e)
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (null == m_ConnectionPoint)
+                    Init();
+
+                // Create an event sink helper object...
+                _IWSControllerEvents_SinkHelper EventSinkHelper = new _IWSControllerEvents_SinkHelper();
+
+                int cookie = 0;
+                // Shares the connection point with the other six controller events but gets its
+                // own cookie.
+                m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+
+                // set the cookie returned by the Advise function
+                EventSinkHelper.m_dwCookie = cookie;
+
+                // Set the delegate
+                EventSinkHelper.m_OnCalculationCanceledDelegate = e;
+
+                // Add the sink helper to the event collection
+                m_aEventSinkHelpers.Add(EventSinkHelper);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        /// <summary>
+        /// One call removes only one matching cancellation subscription, the earliest added,
+        /// because the list keeps insertion order.
+        /// </summary>
+        public void remove_OnCalculationCanceled(_IWSControllerEvents_OnCalculationCanceledEventHandler e)
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (null != m_aEventSinkHelpers)
+                {
+                    // Loop through all the helper objects...
+                    foreach(_IWSControllerEvents_SinkHelper helper in m_aEventSinkHelpers)
+                    {
+                        // Look for the helper object with the appropriate delegate...
+                        if (null != helper.m_OnCalculationCanceledDelegate && true == helper.m_OnCalculationCanceledDelegate.Equals(e))
+                        {
+                            // Unadvise and remove the helper from the list
+                            int cookie = helper.m_dwCookie;
+                            m_aEventSinkHelpers.Remove(helper);
+                            // Unadvises only this helper's cookie; the other helpers keep their
+                            // connections.
+                            m_ConnectionPoint.Unadvise(cookie);
+
+                            // If the collection is empty then let go of the connection point.
+                            if (0 == m_aEventSinkHelpers.Count)
+                            {
+                                // After this, m_ConnectionPoint is null, so the next controller
+                                // add runs Init again.
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+
+                            // Break
+                            break;
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        /// <summary>
+        /// Subscribes e to configuration completion. The lock is held across Init and Advise, so
+        /// two concurrent first adds cannot both run Init.
+        /// </summary>
+        public void add_OnCompleteConfiguration(_IWSControllerEvents_OnCompleteConfigurationEventHandler e)
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (null == m_ConnectionPoint)
+                    Init();
+
+                // Create an event sink helper object...
+                _IWSControllerEvents_SinkHelper EventSinkHelper = new _IWSControllerEvents_SinkHelper();
+
+                int cookie = 0;
+                // If Advise throws after Init succeeded, the connection point stays held with an
+                // empty list until a later add succeeds.
+                m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+
+                // set the cookie returned by the Advise function
+                EventSinkHelper.m_dwCookie = cookie;
+
+                // Set the delegate
+                EventSinkHelper.m_OnCompleteConfigurationDelegate = e;
+
+                // Add the sink helper to the event collection
+                m_aEventSinkHelpers.Add(EventSinkHelper);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        /// <summary>
+        /// Removes the first configuration-completion helper with an equal delegate and unadvises
+        /// it.
+        /// </summary>
+        public void remove_OnCompleteConfiguration(_IWSControllerEvents_OnCompleteConfigurationEventHandler e)
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (null != m_aEventSinkHelpers)
+                {
+                    // Loop through all the helper objects...
+                    foreach(_IWSControllerEvents_SinkHelper helper in m_aEventSinkHelpers)
+                    {
+                        // Look for the helper object with the appropriate delegate...
+                        if (null != helper.m_OnCompleteConfigurationDelegate && true == helper.m_OnCompleteConfigurationDelegate.Equals(e))
+                        {
+                            // Unadvise and remove the helper from the list
+                            int cookie = helper.m_dwCookie;
+                            m_aEventSinkHelpers.Remove(helper);
+                            // The cookie was captured before the helper left the list, so removing
+                            // it from the list first is harmless.
+                            m_ConnectionPoint.Unadvise(cookie);
+
+                            // If the collection is empty then let go of the connection point.
+                            if (0 == m_aEventSinkHelpers.Count)
+                            {
+                                // Runs only for the removal that empties the list, leaving no
+                                // helper tied to the released connection point.
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+
+                            // Break
+                            break;
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        /// <summary>
+        /// Subscribes e to configuration start using the same add steps as the other controller
+        /// events.
+        /// </summary>
+        public void add_OnStartConfiguration(_IWSControllerEvents_OnStartConfigurationEventHandler e)
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (null == m_ConnectionPoint)
+                    Init();
+
+                // Create an event sink helper object...
+                _IWSControllerEvents_SinkHelper EventSinkHelper = new _IWSControllerEvents_SinkHelper();
+
+                int cookie = 0;
+                // On success the source holds this helper, and the cookie recorded just after is
+                // needed to detach it.
+                m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+
+                // set the cookie returned by the Advise function
+                EventSinkHelper.m_dwCookie = cookie;
+
+                // Set the delegate
+                EventSinkHelper.m_OnStartConfigurationDelegate = e;
+
+                // Add the sink helper to the event collection
+                m_aEventSinkHelpers.Add(EventSinkHelper);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        /// <summary>
+        /// Matches only helpers whose start-configuration slot is set, comparing with delegate
+        /// Equals.
+        /// </summary>
+        public void remove_OnStartConfiguration(_IWSControllerEvents_OnStartConfigurationEventHandler e)
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (null != m_aEventSinkHelpers)
+                {
+                    // Loop through all the helper objects...
+                    foreach(_IWSControllerEvents_SinkHelper helper in m_aEventSinkHelpers)
+                    {
+                        // Look for the helper object with the appropriate delegate...
+                        if (null != helper.m_OnStartConfigurationDelegate && true == helper.m_OnStartConfigurationDelegate.Equals(e))
+                        {
+                            // Unadvise and remove the helper from the list
+                            int cookie = helper.m_dwCookie;
+                            m_aEventSinkHelpers.Remove(helper);
+                            // Detaches just this subscription; the shared connection point stays
+                            // while other helpers remain.
+                            m_ConnectionPoint.Unadvise(cookie);
+
+                            // If the collection is empty then let go of the connection point.
+                            if (0 == m_aEventSinkHelpers.Count)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                // Returns the list to null so that later removes exit early until
+                                // an add runs Init again.
+                                m_aEventSinkHelpers = null;
+                            }
+
+                            // Break
+                            break;
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        /// <summary>
+        /// Subscribes e to run-test events. Like the other adds, it never reuses an existing
+        /// helper.
+        /// </summary>
+        public void add_OnRunTestEvent(_IWSControllerEvents_OnRunTestEventEventHandler e)
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (null == m_ConnectionPoint)
+                    Init();
+
+                // Create an event sink helper object...
+                _IWSControllerEvents_SinkHelper EventSinkHelper = new _IWSControllerEvents_SinkHelper();
+
+                int cookie = 0;
+                // Every subscription advises separately, so the source sees as many sinks as there
+                // are live adds.
+                m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+
+                // set the cookie returned by the Advise function
+                EventSinkHelper.m_dwCookie = cookie;
+
+                // Set the delegate
+                EventSinkHelper.m_OnRunTestEventDelegate = e;
+
+                // Add the sink helper to the event collection
+                m_aEventSinkHelpers.Add(EventSinkHelper);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        /// <summary>
+        /// Removes at most one run-test subscription. A delegate that was added twice needs a
+        /// second call.
+        /// </summary>
+        public void remove_OnRunTestEvent(_IWSControllerEvents_OnRunTestEventEventHandler e)
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (null != m_aEventSinkHelpers)
+                {
+                    // Loop through all the helper objects...
+                    foreach(_IWSControllerEvents_SinkHelper helper in m_aEventSinkHelpers)
+                    {
+                        // Look for the helper object with the appropriate delegate...
+                        if (null != helper.m_OnRunTestEventDelegate && true == helper.m_OnRunTestEventDelegate.Equals(e))
+                        {
+                            // Unadvise and remove the helper from the list
+                            int cookie = helper.m_dwCookie;
+                            m_aEventSinkHelpers.Remove(helper);
+                            // The helper is already out of the list, so a throw here leaves no
+                            // stale entry behind.
+                            m_ConnectionPoint.Unadvise(cookie);
+
+                            // If the collection is empty then let go of the connection point.
+                            if (0 == m_aEventSinkHelpers.Count)
+                            {
+                                // Reached only when every controller-event subscription is gone.
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+
+                            // Break
+                            break;
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        /// <summary>
+        /// Subscribes e to test status events. This is the last of the seven adds that share one
+        /// list and one connection point.
+        /// </summary>
+        public void add_OnTestStatusEvent(_IWSControllerEvents_OnTestStatusEventEventHandler e)
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (null == m_ConnectionPoint)
+                    Init();
+
+                // Create an event sink helper object...
+                _IWSControllerEvents_SinkHelper EventSinkHelper = new _IWSControllerEvents_SinkHelper();
+
+                int cookie = 0;
+                // A throw here skips the cookie assignment and the list insertion, so the provider
+                // state stays as it was.
+                m_ConnectionPoint.Advise(EventSinkHelper, out cookie);
+
+                // set the cookie returned by the Advise function
+                EventSinkHelper.m_dwCookie = cookie;
+
+                // Set the delegate
+                EventSinkHelper.m_OnTestStatusEventDelegate = e;
+
+                // Add the sink helper to the event collection
+                m_aEventSinkHelpers.Add(EventSinkHelper);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        /// <summary>
+        /// Removes the first test-status helper whose delegate equals e and, if it was the last
+        /// helper, releases the connection point.
+        /// </summary>
+        public void remove_OnTestStatusEvent(_IWSControllerEvents_OnTestStatusEventEventHandler e)
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (null != m_aEventSinkHelpers)
+                {
+                    // Loop through all the helper objects...
+                    foreach(_IWSControllerEvents_SinkHelper helper in m_aEventSinkHelpers)
+                    {
+                        // Look for the helper object with the appropriate delegate...
+                        if (null != helper.m_OnTestStatusEventDelegate && true == helper.m_OnTestStatusEventDelegate.Equals(e))
+                        {
+                            // Unadvise and remove the helper from the list
+                            int cookie = helper.m_dwCookie;
+                            m_aEventSinkHelpers.Remove(helper);
+                            // Unadvise is keyed by the cookie alone, so it detaches exactly the
+                            // connection made for this helper.
+                            m_ConnectionPoint.Unadvise(cookie);
+
+                            // If the collection is empty then let go of the connection point.
+                            if (0 == m_aEventSinkHelpers.Count)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                // Both fields are null again, the same state as right after
+                                // construction.
+                                m_aEventSinkHelpers = null;
+                            }
+
+                            // Break
+                            break;
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        // constructor
+        public _IWSControllerEvents_EventProvider(Object obj)
+        {
+            // Only the container is stored here; the connection point lookup waits for the first
+            // add of any controller event.
+            m_ConnectionPointContainer = (IConnectionPointContainer)obj;
+        }
+
+        public void Dispose()
+        {
+            Finalize();
+            // Stops the runtime from finalizing this object again after Finalize was called
+            // directly above.
+            GC.SuppressFinalize(this);
+        }
+    }
+}
