@@ -219,6 +219,9 @@ namespace AlleVo
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(65)]
         public virtual extern int StartEmulationEx3([In, MarshalAs(UnmanagedType.BStr)] string sVEDDataFilePath);
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IAlleVoEvents_OnEventEventHandler OnEvent;
     }
 
     #endregion

@@ -36,5 +36,18 @@ namespace WSMANAGERLib
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(10)]
         public virtual extern void GetLastVerifiedResult([MarshalAs(UnmanagedType.Struct)] ref object pLastVerifiedResult, [MarshalAs(UnmanagedType.Struct)] ref object pLastVerificationTimeStamp);
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _IAutoDetectMangerEvents_OnAutoDetectProgressEventHandler OnAutoDetectProgress;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _IAutoDetectMangerEvents_OnDetectHostEventHandler OnDetectHost;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _IAutoDetectMangerEvents_OnFinishDetectionEventHandler OnFinishDetection;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _IAutoDetectMangerEvents_OnFinishVerificationEventHandler OnFinishVerification;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _IAutoDetectMangerEvents_OnLoadToolCreationErrorEventHandler OnLoadToolCreationError;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _IAutoDetectMangerEvents_OnMessageEventHandler OnMessage;
     }
 }

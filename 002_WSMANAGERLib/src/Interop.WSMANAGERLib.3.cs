@@ -76,6 +76,21 @@ namespace WSMANAGERLib
 
 		[DispId(23), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern bool StopTestPostProcessing([MarshalAs(UnmanagedType.BStr)] out string sError);
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _IWSControllerEvents_OnCalculationCanceledEventHandler OnCalculationCanceled;
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _IWSControllerEvents_OnCompleteConfigurationEventHandler OnCompleteConfiguration;
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _IWSControllerEvents_OnFinishCalculationEventHandler OnFinishCalculation;
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _IWSControllerEvents_OnLoadToolStatusEventEventHandler OnLoadToolStatusEvent;
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _IWSControllerEvents_OnRunTestEventEventHandler OnRunTestEvent;
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _IWSControllerEvents_OnStartConfigurationEventHandler OnStartConfiguration;
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _IWSControllerEvents_OnTestStatusEventEventHandler OnTestStatusEvent;
 	}
 
 	[Guid("3700D645-6601-4925-A0E2-6691CD36EAF7"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]

@@ -181,5 +181,20 @@ namespace WSMANAGERLib
 		extern void IWSController.CanPerformRecalc(out bool bCanPerform, [MarshalAs(UnmanagedType.BStr)] out string bstrReasonIfCantPerform);
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		extern bool IWSController.StopTestPostProcessing([MarshalAs(UnmanagedType.BStr)] out string sError);
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _IWSControllerEvents_OnCalculationCanceledEventHandler OnCalculationCanceled;
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _IWSControllerEvents_OnCompleteConfigurationEventHandler OnCompleteConfiguration;
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _IWSControllerEvents_OnFinishCalculationEventHandler OnFinishCalculation;
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _IWSControllerEvents_OnLoadToolStatusEventEventHandler OnLoadToolStatusEvent;
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _IWSControllerEvents_OnRunTestEventEventHandler OnRunTestEvent;
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _IWSControllerEvents_OnStartConfigurationEventHandler OnStartConfiguration;
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _IWSControllerEvents_OnTestStatusEventEventHandler OnTestStatusEvent;
 	}
 }

@@ -199,6 +199,15 @@ namespace WSMANAGERLib
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(3)]
         public virtual extern void AbortExportOrImportOperation();
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _IWSTestImportExportEvents_OnExportFailedEventHandler OnExportFailed;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _IWSTestImportExportEvents_OnExportSucceededEventHandler OnExportSucceeded;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _IWSTestImportExportEvents_OnImportFailedEventHandler OnImportFailed;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _IWSTestImportExportEvents_OnImportSucceededEventHandler OnImportSucceeded;
     }
     
     [ComImport()]
