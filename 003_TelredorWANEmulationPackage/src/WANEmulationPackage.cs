@@ -109,7 +109,7 @@ namespace Telredor.WANEmulationPackage
 		AlleVo.AlleVoClass m_Controller = null;
 
         WSMANAGERLib.WSController2		m_WsManager = null;
-	    WSMANAGERLib.TestStatus_t		m_eRunStatus = WSMANAGERLib.TestStatus_t.TestStatus_None;
+	    WSMANAGERLib.TestStatus_t		m_eRunStatus = WSMANAGERLib.TestStatus_t.TS_Idle;
 
         #endregion members
 
@@ -147,7 +147,7 @@ namespace Telredor.WANEmulationPackage
 
         void m_WsManager_OnTestStatusEvent(WSMANAGERLib.TestStatus_t eStatus, string bstrExtraDataMessage)
         {
-            if (eStatus != WSMANAGERLib.TestStatus_t.TestStatus_None)
+            if (eStatus != WSMANAGERLib.TestStatus_t.TS_Idle)
             {
                 OnRunStatusChanged(eStatus);
             }
@@ -161,12 +161,12 @@ namespace Telredor.WANEmulationPackage
         void OnRunStatusChanged(WSMANAGERLib.TestStatus_t eStatus)
         {
             m_eRunStatus = eStatus;
-            if (eStatus == WSMANAGERLib.TestStatus_t.TestStatus_Starting)
+            if (eStatus == WSMANAGERLib.TestStatus_t.TS_Starting)
             {
                 m_bIsEmulationRunning = true;
                 return;
             }
-            if (eStatus == WSMANAGERLib.TestStatus_t.TestStatus_Running)
+            if (eStatus == WSMANAGERLib.TestStatus_t.TS_Running)
             {
                 m_bIsEmulationRunning = true;
                 m_bStopped = false;
@@ -177,7 +177,7 @@ namespace Telredor.WANEmulationPackage
                 UpdateStatusBar(true);
                 return;
             }
-            if (eStatus == WSMANAGERLib.TestStatus_t.TestStatus_Stopped)
+            if (eStatus == WSMANAGERLib.TestStatus_t.TS_Stopping)
             {
                 m_bIsEmulationRunning = false;
                 m_bStopped = true;
@@ -497,7 +497,7 @@ namespace Telredor.WANEmulationPackage
                         }
                         else
                         {
-                            string s = m_Controller.ErrorMsg;
+                            string s = m_Controller.GetErrorString(res);
 							if (PackConfig.Instance.ShowEmulationError)
 							{
 								IVsUIShell uiShell = (IVsUIShell)this.GetService(typeof(SVsUIShell));
@@ -572,7 +572,7 @@ namespace Telredor.WANEmulationPackage
 				}
 				else
 				{
-                    string s = m_Controller.ErrorMsg;
+                    string s = m_Controller.GetErrorString(res);
 					if (PackConfig.Instance.ShowEmulationError)
 					{
 						IVsUIShell uiShell = (IVsUIShell)this.GetService(typeof(SVsUIShell));
