@@ -31,7 +31,8 @@ namespace Stubs
         public event Action<string> ToolWindowShown;
 
         /// <param name="startupProjectFile">The solution's startup project, or null for none.</param>
-        public VisualStudio(Assembly packageAssembly, string startupProjectFile)
+        /// <param name="mainWindow">The window that owns the package's dialogs.</param>
+        public VisualStudio(Assembly packageAssembly, string startupProjectFile, IntPtr mainWindow)
         {
             var resources = new ResourceManager(packageAssembly.GetName().Name + ".VSPackage", packageAssembly);
             m_services[typeof(SVsActivityLog).GUID] = StandIn.Create<IVsActivityLog>(new Members
@@ -41,7 +42,8 @@ namespace Stubs
             });
             m_services[typeof(SVsUIShell).GUID] = StandIn.Create<IVsUIShell>(new Members
             {
-                ["GetDialogOwnerHwnd"] = a => { a[0] = IntPtr.Zero; return S_OK; },
+                ["GetDialogOwnerHwnd"] = a => { a[0] = mainWindow; return S_OK; },
+                ["UpdateCommandUI"] = a => S_OK,
                 ["CreateToolWindow"] = a => { a[9] = ToolWindowFrame((string)a[7]); return S_OK; },
             });
             m_services[typeof(SVsStatusbar).GUID] = StandIn.Create<IVsStatusbar>(new Members

@@ -7,14 +7,14 @@ namespace Tests
 {
     static class Dialogs
     {
-        /// <summary>On another thread: waits for an open form of type T, then runs answer on its thread.</summary>
-        public static Thread Answer<T>(Action<T> answer) where T : Form
+        /// <summary>On another thread: waits for an open form of type T that matches, then runs answer on its thread.</summary>
+        public static Thread Answer<T>(Action<T> answer, Func<T, bool> match = null) where T : Form
         {
             var thread = new Thread(() =>
             {
                 for (int i = 0; i < 200; i++)
                 {
-                    T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                    T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (match == null || match(f)));
                     if (form != null)
                     {
                         form.Invoke(new Action(() => answer(form)));

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Windows.Forms;
 using EnvDTE;
@@ -29,14 +30,14 @@ namespace Tests
         {
             string projectFile = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".csproj");
             var utils = ProjectsUtils.Instance;
-            utils.Init((DTE)new VisualStudio(typeof(PackConfig).Assembly, projectFile).GetService(typeof(DTE)));
+            utils.Init((DTE)new VisualStudio(typeof(PackConfig).Assembly, projectFile, IntPtr.Zero).GetService(typeof(DTE)));
             utils.SaveStartupProjectTestData("<Config Name=\"a &amp; b\"/>", "<Emulation Latency=\"80\"/>");
             string configXml, emulationXml;
             utils.RetrieveStartupProjectTestData(out configXml, out emulationXml);
             Assert.Equal("<Config Name=\"a &amp; b\"/>", configXml);
             Assert.Equal("<Emulation Latency=\"80\"/>", emulationXml);
 
-            utils.Init((DTE)new VisualStudio(typeof(PackConfig).Assembly, null).GetService(typeof(DTE)));
+            utils.Init((DTE)new VisualStudio(typeof(PackConfig).Assembly, null, IntPtr.Zero).GetService(typeof(DTE)));
             utils.RetrieveStartupProjectTestData(out configXml, out emulationXml);
             Assert.Null(configXml);
             Assert.Null(emulationXml);
@@ -73,7 +74,7 @@ namespace Tests
         [Fact]
         public void DebuggerListenerRaisesModeChange()
         {
-            var vs = new VisualStudio(typeof(PackConfig).Assembly, null);
+            var vs = new VisualStudio(typeof(PackConfig).Assembly, null, IntPtr.Zero);
             var listener = new DebuggerListener(vs);
             DBGMODE seen = DBGMODE.DBGMODE_Design;
             listener.ModeChange += mode => { seen = mode; return 0; };

@@ -131,6 +131,66 @@ namespace Telredor.WANEmulationPackage
 
 		#region Package Members
 
+		/// <summary>
+		/// Initialization of the package; this method is called right after the package is sited, so this is the place
+		/// where you can put all the initialization code that rely on services provided by VisualStudio.
+		/// </summary>
+		protected override void Initialize()
+		{
+			Trace.WriteLine(string.Format(CultureInfo.CurrentCulture, "Entering Initialize() of: {0}", this.ToString()));
+			base.Initialize();
+
+			// Add our command handlers for menu (commands must exist in the .vsct file)
+			OleMenuCommandService mcs = GetService(typeof(IMenuCommandService)) as OleMenuCommandService;
+			if (null != mcs)
+			{
+				m_cmdIdStart = new CommandID(GuidList.guidWANEmulationPackageCmdSet, (int)PkgCmdIDList.cmdidStart);
+				m_menuItemStart = AddMenuCommand(mcs, m_cmdIdStart, StartCallback);
+				m_cmdIdStop = new CommandID(GuidList.guidWANEmulationPackageCmdSet, (int)PkgCmdIDList.cmdidStop);
+				m_menuItemStop = AddMenuCommand(mcs, m_cmdIdStop, StopCallback);
+				m_cmdIdParams = new CommandID(GuidList.guidWANEmulationPackageCmdSet, (int)PkgCmdIDList.cmdidParams);
+				AddMenuCommand(mcs, m_cmdIdParams, ParamsCallback);
+				m_cmdIdOptions = new CommandID(GuidList.guidWANEmulationPackageCmdSet, (int)PkgCmdIDList.cmdidOptions);
+				AddMenuCommand(mcs, m_cmdIdOptions, OptionsCallback);
+				m_cmdIdAbout = new CommandID(GuidList.guidWANEmulationPackageCmdSet, (int)PkgCmdIDList.cmdidAbout);
+				AddMenuCommand(mcs, m_cmdIdAbout, AboutCallback);
+				m_cmdIdCinema1 = new CommandID(GuidList.guidWANEmulationPackageCmdSet, (int)PkgCmdIDList.cmdidCinema1);
+				AddMenuCommand(mcs, m_cmdIdCinema1, CinemaCallback);
+
+				CommandID toolwndCommandID = new CommandID(GuidList.guidWANEmulationPackageCmdSet, (int)PkgCmdIDList.cmdidWANEmulationToolWindow);
+				mcs.AddCommand(new MenuCommand(ShowToolWindow, toolwndCommandID));
+			}
+
+			m_dte = (DTE)GetService(typeof(DTE));
+			m_bIsDTEInitialized = true;
+
+			m_debuggerListener = new DebuggerListener(this);
+			m_debuggerListener.ModeChange += m_debuggerListener_ModeChange;
+
+			m_timer.Tick += m_timer_Tick;
+			m_timer.Interval = 1000;
+			m_timer.Start();
+
+			try
+			{
+				m_WsManager = new WSMANAGERLib.WSController2Class();
+				m_WsManager.OnTestStatusEvent += m_WsManager_OnTestStatusEvent;
+				m_bIsWsManagerInitialized = true;
+			}
+			catch (System.Exception)
+			{
+				m_WsManager = null;
+			}
+		}
+
+		OleMenuCommand AddMenuCommand(OleMenuCommandService mcs, CommandID id, EventHandler callback)
+		{
+			OleMenuCommand menuItem = new OleMenuCommand(callback, id);
+			menuItem.BeforeQueryStatus += menuItem_BeforeQueryStatus;
+			mcs.AddCommand(menuItem);
+			return menuItem;
+		}
+
 		private void ShowToolWindow(object sender, EventArgs e)
 		{
 			// Get the instance number 0 of this tool window. This window is single instance so this instance
@@ -356,6 +416,7 @@ namespace Telredor.WANEmulationPackage
             {
                 m_bIntializationError = false;
                 m_Controller = new AlleVoClass();
+                m_Controller.OnEvent += m_Controller_OnEvent;
 
                 m_bIsEmulationRunning = m_Controller.IsEmulationRunning();
                 m_bStarted = m_bIsEmulationRunning;
