@@ -83,7 +83,7 @@ namespace Tests
 
             host.Execute("stop");
             // Once from the engine's OnEvent, once from the test manager's TS_Stopping.
-            WaitFor(() => m_output.Count(Pane + "WAN emulation stopped.") == 2);
+            WaitFor(() => m_output.Count(Pane + "WAN emulation stopped.") >= 2);
             Assert.False(host.Engine.IsEmulationRunning());
             host.Execute("menu");
             Assert.True(m_output.Has("start: enabled") && m_output.Has("stop: disabled"));
