@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using System.IO;
-using System.Security;
 using AlleVo;
 using Stubs;
+using Telredor.WANEmulationPackage;
 using WSMANAGERLib;
 using Xunit;
 
@@ -19,11 +19,10 @@ namespace Tests
             ComRegistration.Register(typeof(WSController2Class), () => new TestManager(m_engine));
         }
 
-        internal static string WriteDataFile(string emulationXml)
+        static string WriteDataFile(string emulationXml)
         {
             string path = Path.GetTempFileName();
-            File.WriteAllText(path, "<VEDData><Configuration>" + SecurityElement.Escape("<Config/>") + "</Configuration><Emulation>"
-                + SecurityElement.Escape(emulationXml) + "</Emulation></VEDData>");
+            ProjectsUtils.Instance.SaveXmlData(path, "<Config/>", emulationXml);
             return path;
         }
 
