@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using EnvDTE;
 using Microsoft.VisualStudio.Shell.Interop;
@@ -66,7 +67,7 @@ namespace Tests
             });
             bool bShow = false;
             DialogResult result = CheckMsgBox.Show(null, "The engine refused.", "WAN Emulation", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, ref bShow);
-            answer.Join();
+            answer.Wait();
             Assert.Equal(DialogResult.OK, result);
             Assert.True(bShow);
         }

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Threading;
+using System.Threading.Tasks;
 using Thread = System.Threading.Thread;
 using System.Windows.Forms;
 using EnvDTE;
@@ -94,7 +95,7 @@ namespace Tests
         {
             VsHost host = Load("<Emulation Latency=\"80\"/>");
             PackConfig.Instance.SaveProjectEmulationData = true;
-            Thread editor = Dialogs.Answer<Form>(form =>
+            Task editor = Dialogs.Answer<Form>(form =>
             {
                 Assert.Equal("<Emulation Latency=\"80\"/>", form.Controls["Emulation"].Text);
                 form.Controls["Emulation"].Text = "<Emulation Latency=\"250\"/>";
@@ -102,7 +103,7 @@ namespace Tests
                 Dialogs.Press(form, "OK");
             }, form => form.Text == "VED Editor");
             host.Execute("params");
-            editor.Join();
+            editor.Wait();
             WaitFor(() => PackConfig.Instance.ConfigXml == "<Config Adapter=\"eth0\"/>");
             Assert.Equal("<Emulation Latency=\"250\"/>", PackConfig.Instance.EmulationXml);
 
@@ -128,9 +129,9 @@ namespace Tests
         public void WithoutTheEngineThePackageReportsIt()
         {
             VsHost host = Load("<Emulation Latency=\"80\"/>", registerEngine: false);
-            Thread box = Dialogs.Answer<Form>(form => Dialogs.Press(form, "OK"), form => form.Text == "WAN Emulation");
+            Task box = Dialogs.Answer<Form>(form => Dialogs.Press(form, "OK"), form => form.Text == "WAN Emulation");
             host.Execute("start");
-            box.Join();
+            box.Wait();
             WaitFor(() => m_output.Has(Pane + "WAN emulation error: The WAN emulation engine could not be started."));
         }
 
@@ -140,14 +141,14 @@ namespace Tests
             VsHost host = Load("<Emulation Latency=\"80\"/>");
             foreach (string button in new[] { "Cancel", "OK" })
             {
-                Thread options = Dialogs.Answer<OptionsDlg>(dialog =>
+                Task options = Dialogs.Answer<OptionsDlg>(dialog =>
                 {
                     dialog.Controls.OfType<CheckBox>().First(c => c.Text.Contains("debugging")).Checked = true;
                     Dialogs.Press(dialog, button);
                 });
                 host.Execute("options");
-                options.Join();
-                WaitFor(() => Application.OpenForms.OfType<OptionsDlg>().Count() == 0);
+                options.Wait();
+                WaitFor(() => Dialogs.Open<OptionsDlg>().Length == 0);
                 Assert.Equal(button == "OK", PackConfig.Instance.RunOnStartDebug);
             }
         }
@@ -157,13 +158,13 @@ namespace Tests
         {
             VsHost host = Load("<Emulation Latency=\"80\"/>");
             string text = null;
-            Thread about = Dialogs.Answer<AboutDlg>(dialog =>
+            Task about = Dialogs.Answer<AboutDlg>(dialog =>
             {
                 text = dialog.Controls.OfType<Label>().Single().Text;
                 Dialogs.Press(dialog, "OK");
             });
             host.Execute("about");
-            about.Join();
+            about.Wait();
             Assert.StartsWith("Telredor WAN Emulation\n", text);
             host.Execute("info");
             Assert.True(m_output.Has("Telredor WAN Emulation" + Environment.NewLine + "Runs a WAN emulation while you build and debug in Visual Studio." + Environment.NewLine + "Product ID: 1.0"));
