@@ -16,8 +16,8 @@ namespace Stubs
         {
             using (var form = new Form { Text = "VED Editor", ClientSize = new Size(520, 400), StartPosition = FormStartPosition.CenterParent })
             {
-                var emulation = new TextBox { Name = "Emulation", Multiline = true, Text = sEmulationXml, Location = new Point(12, 32), Size = new Size(496, 140) };
-                var config = new TextBox { Name = "Configuration", Multiline = true, Text = sConfigXml, Location = new Point(12, 208), Size = new Size(496, 140) };
+                var emulation = new TextBox { Name = "Emulation", Multiline = true, WordWrap = false, Text = sEmulationXml, Location = new Point(12, 32), Size = new Size(496, 140) };
+                var config = new TextBox { Name = "Configuration", Multiline = true, WordWrap = false, Text = sConfigXml, Location = new Point(12, 208), Size = new Size(496, 140) };
                 var ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Location = new Point(352, 362), Size = new Size(75, 25) };
                 var cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel, Location = new Point(433, 362), Size = new Size(75, 25) };
                 form.Controls.AddRange(new Control[]
