@@ -93,6 +93,7 @@ namespace Stubs
                 ["Show"] = a => { ToolWindowShown?.Invoke(caption); return S_OK; },
                 ["SetProperty"] = a => S_OK,
                 ["Advise"] = a => { a[1] = 1u; return S_OK; },
+                ["Unadvise"] = a => S_OK,
             });
         }
 

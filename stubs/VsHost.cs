@@ -18,7 +18,7 @@ using WSMANAGERLib;
 
 namespace Stubs
 {
-    public sealed class VsHost
+    public sealed class VsHost : IDisposable
     {
         static readonly string[] s_commandNames = { "start", "stop", "params", "options", "about", "cinema", "toolwindow" };
         static readonly uint[] s_commandIds =
@@ -28,7 +28,8 @@ namespace Stubs
         };
 
         readonly TextWriter m_output;
-        Form m_mainWindow;
+        MainWindow m_mainWindow;
+        readonly Thread m_uiThread;
 
         public WanEmulationEngine Engine { get; } = new WanEmulationEngine();
         public VisualStudio Shell { get; private set; }
@@ -46,23 +47,38 @@ namespace Stubs
             ComRegistration.Register(typeof(TelredorVEDEditorClass), () => new VedEditor());
 
             var sited = new ManualResetEvent(false);
+            Exception loadError = null;
             var ui = new Thread(() =>
             {
-                m_mainWindow = new Form { Text = "Visual Studio" };
-                IntPtr mainWindowHandle = m_mainWindow.Handle;
-                Shell = new VisualStudio(typeof(WANEmulationPackage).Assembly, startupProjectFile, mainWindowHandle);
-                Shell.Output += (pane, text) => m_output.WriteLine("[" + pane + "] " + text.TrimEnd('\r', '\n'));
-                Shell.StatusText += text => m_output.WriteLine("[Status bar] " + text);
-                Shell.ToolWindowShown += caption => m_output.WriteLine("[Tool window] " + caption);
-                Package = new WANEmulationPackage();
-                ((IVsPackage)Package).SetSite(Shell);
-                sited.Set();
+                try
+                {
+                    m_mainWindow = new MainWindow { Text = "Visual Studio" };
+                    IntPtr mainWindowHandle = m_mainWindow.Handle;
+                    Shell = new VisualStudio(typeof(WANEmulationPackage).Assembly, startupProjectFile, mainWindowHandle);
+                    Shell.Output += (pane, text) => m_output.WriteLine("[" + pane + "] " + text.TrimEnd('\r', '\n'));
+                    Shell.StatusText += text => m_output.WriteLine("[Status bar] " + text);
+                    Shell.ToolWindowShown += caption => m_output.WriteLine("[Tool window] " + caption);
+                    Package = new WANEmulationPackage();
+                    ((IVsPackage)Package).SetSite(Shell);
+                }
+                catch (Exception e)
+                {
+                    loadError = e;
+                    return;
+                }
+                finally
+                {
+                    sited.Set();
+                }
                 Application.Run(m_mainWindow);
             });
             ui.SetApartmentState(ApartmentState.STA);
             ui.IsBackground = true;
             ui.Start();
+            m_uiThread = ui;
             sited.WaitOne();
+            if (loadError != null)
+                throw new InvalidOperationException("The package could not be loaded: " + loadError.Message, loadError);
         }
 
         /// <summary>Runs one typed command on the UI thread; false for quit.</summary>
@@ -86,6 +102,29 @@ namespace Stubs
                     m_output.WriteLine("Commands: " + string.Join(", ", s_commandNames) + ", run, design, info, menu, quit");
             }));
             return true;
+        }
+
+        /// <summary>
+        /// The main window owns the package's dialogs and runs the message loop but is never shown:
+        /// Mono's WinForms is not safe for painting on this thread while the dialogs paint on theirs.
+        /// </summary>
+        sealed class MainWindow : Form
+        {
+            protected override void SetVisibleCore(bool value)
+            {
+                base.SetVisibleCore(false);
+            }
+        }
+
+        /// <summary>Closes the package and the main window, as Visual Studio does when it quits; the UI thread ends.</summary>
+        public void Dispose()
+        {
+            m_mainWindow.Invoke(new Action(() =>
+            {
+                ((IVsPackage)Package).Close();
+                m_mainWindow.Close();
+            }));
+            m_uiThread.Join();
         }
 
         void Exec(uint id)

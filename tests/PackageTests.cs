@@ -15,12 +15,13 @@ using Xunit;
 namespace Tests
 {
     /// <summary>The package as Visual Studio's stand-in loads it and runs its commands.</summary>
-    public class PackageTests
+    public class PackageTests : IDisposable
     {
         const string Pane = "[WAN Emulation] ";
 
         readonly Lines m_output = new Lines();
         readonly string m_projectFile = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".csproj");
+        VsHost m_host;
 
         sealed class Lines : TextWriter
         {
@@ -39,7 +40,12 @@ namespace Tests
             PackConfig.Instance.SaveProjectEmulationData = false;
             PackConfig.Instance.RunOnStartDebug = false;
             PackConfig.Instance.DebugEmulationSync = false;
-            return new VsHost(m_projectFile, m_output, registerEngine);
+            return m_host = new VsHost(m_projectFile, m_output, registerEngine);
+        }
+
+        public void Dispose()
+        {
+            m_host?.Dispose();
         }
 
         static void WaitFor(Func<bool> condition)
