@@ -62,7 +62,7 @@ namespace Tests
             host.Execute("start");
             WaitFor(() => m_output.Has(Pane + "WAN emulation started."));
             Assert.True(host.Engine.IsEmulationRunning());
-            Assert.True(m_output.Has("[Status bar] WAN emulation started."));
+            WaitFor(() => m_output.Has("[Status bar] WAN emulation started."));
             host.Execute("menu");
             Assert.True(m_output.Has("start: disabled") && m_output.Has("stop: enabled"));
 
