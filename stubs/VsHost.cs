@@ -107,9 +107,16 @@ namespace Stubs
         /// <summary>
         /// The main window owns the package's dialogs and runs the message loop but is never shown:
         /// Mono's WinForms is not safe for painting on this thread while the dialogs paint on theirs.
+        /// It covers the screen, so that the dialogs centered on it show whole.
         /// </summary>
         sealed class MainWindow : Form
         {
+            public MainWindow()
+            {
+                StartPosition = FormStartPosition.Manual;
+                Bounds = Screen.PrimaryScreen.WorkingArea;
+            }
+
             protected override void SetVisibleCore(bool value)
             {
                 base.SetVisibleCore(false);
