@@ -29,6 +29,11 @@ namespace Stubs
 
         readonly TextWriter m_output;
         MainWindow m_mainWindow;
+        /// <summary>
+        /// The UI thread's loop. Its main form is set only to end it: Mono fires no WinForms timer on a
+        /// thread whose main form has not loaded, and the main window never shows, so never loads.
+        /// </summary>
+        readonly ApplicationContext m_loop = new ApplicationContext();
         readonly Thread m_uiThread;
 
         public WanEmulationEngine Engine { get; } = new WanEmulationEngine();
@@ -70,7 +75,7 @@ namespace Stubs
                 {
                     sited.Set();
                 }
-                Application.Run(m_mainWindow);
+                Application.Run(m_loop);
             });
             ui.SetApartmentState(ApartmentState.STA);
             ui.IsBackground = true;
@@ -129,6 +134,7 @@ namespace Stubs
             m_mainWindow.Invoke(new Action(() =>
             {
                 ((IVsPackage)Package).Close();
+                m_loop.MainForm = m_mainWindow;
                 m_mainWindow.Close();
             }));
             m_uiThread.Join();
