@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
@@ -139,6 +140,44 @@ namespace Tests
             host.Execute("start");
             box.Wait();
             WaitFor(() => m_output.Has(Pane + "WAN emulation error: The WAN emulation engine could not be started."));
+
+            // Once the engine is there, the next start runs it.
+            ComRegistration.Register(typeof(AlleVo.AlleVoClass), () => host.Engine);
+            host.Execute("start");
+            WaitFor(() => host.Engine.IsEmulationRunning());
+        }
+
+        /// <summary>An engine whose server goes away: its calls fail once Dead is set.</summary>
+        sealed class DyingEngine : WanEmulationEngine, AlleVo.IAlleVo
+        {
+            public volatile bool Dead;
+            public volatile int Calls;
+
+            bool AlleVo.IAlleVo.IsEmulationRunning()
+            {
+                Calls++;
+                if (Dead)
+                    throw new COMException("The server is gone.");
+                return IsEmulationRunning();
+            }
+        }
+
+        [Fact]
+        public void AnEngineThatGoesAwayIsReportedAndTheTimerGoesOn()
+        {
+            VsHost host = Load("<Emulation Latency=\"80\"/>");
+            var engine = new DyingEngine();
+            ComRegistration.Register(typeof(AlleVo.AlleVoClass), () => engine);
+            host.Execute("stop");
+            // Two calls from stop, then the timer's.
+            WaitFor(() => engine.Calls >= 3);
+
+            Task box = Dialogs.Answer<Form>(form => Dialogs.Press(form, "OK"), form => form.Text == "WAN Emulation");
+            ComRegistration.Unregister(typeof(AlleVo.AlleVoClass));
+            engine.Dead = true;
+            box.Wait();
+            WaitFor(() => m_output.Has(Pane + "WAN emulation error: The WAN emulation engine could not be started."));
+            Assert.True(Task.Run(() => host.Execute("menu")).Wait(5000), "The UI thread hangs.");
         }
 
         [Fact]

@@ -454,6 +454,7 @@ namespace Telredor.WANEmulationPackage
 			{
 				if (m_Controller == null) 
                 {
+                    m_bIntializationError = false;
                     Thread t = new Thread(new ThreadStart(CheckEmulationRunning));
                     t.Start();
                 }
@@ -480,6 +481,10 @@ namespace Telredor.WANEmulationPackage
                     t.Start();
                     while (!m_bIsControllerInitialized)
                     {
+                        if (m_bIntializationError)
+                        {
+                            return null;
+                        }
                         Thread.Sleep(500); //0.5 sec
                     }
                 }
@@ -821,8 +826,8 @@ namespace Telredor.WANEmulationPackage
 							m_bStopped = false;
 							m_bStarted = true;
 							
-							m_menuItemStart.Enabled = true;
-							m_menuItemStop.Enabled = false;
+							m_menuItemStart.Enabled = false;
+							m_menuItemStop.Enabled = true;
 							
 							WriteOutWnd(Telredor.WANEmulationPackage.Properties.Resources.StartEmulation);
 							UpdateStatusBar(true);
@@ -832,8 +837,8 @@ namespace Telredor.WANEmulationPackage
 							m_bStopped = true;
 							m_bStarted = false;
 							
-							m_menuItemStart.Enabled = false;
-							m_menuItemStop.Enabled = true;
+							m_menuItemStart.Enabled = true;
+							m_menuItemStop.Enabled = false;
 							
 							WriteOutWnd(Telredor.WANEmulationPackage.Properties.Resources.StopEmulation);
 							UpdateStatusBar(false);
