@@ -110,8 +110,9 @@ namespace Stubs
         }
 
         /// <summary>
-        /// The main window owns the package's dialogs and runs the message loop but is never shown:
-        /// Mono's WinForms is not safe for painting on this thread while the dialogs paint on theirs.
+        /// The main window owns the package's dialogs, and its thread runs the message loop, but it is
+        /// never shown: Mono's WinForms is not safe for painting on this thread while the dialogs paint
+        /// on theirs.
         /// It covers the screen, so that the dialogs centered on it show whole.
         /// </summary>
         sealed class MainWindow : Form
