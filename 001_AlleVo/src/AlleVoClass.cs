@@ -9,10 +9,10 @@ namespace AlleVo
     /// <summary>
     /// COM coclass wrapper; the runtime creates the object and routes calls by DispId, so each
     /// DispId must match the type library exactly, and reordering members here has no effect on
-    /// dispatch. TypeLibType 2 and ClassInterface 0 mean no class interface is generated, so
+    /// dispatch. ClassInterfaceType.None means no class interface is generated, so
     /// callers reach members only through the listed interfaces.
     /// </summary>
-    [ComImport, TypeLibType((short) 2), ClassInterface((short) 0),
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None),
      ComSourceInterfaces("AlleVo.IAlleVoEvents\0\0"), Guid("B33A6648-7030-4C96-8825-A8C59999529E")]
     public class AlleVoClass : IAlleVo, AlleVo, IAlleVoEvents_Event
     {

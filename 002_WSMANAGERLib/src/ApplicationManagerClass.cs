@@ -4,7 +4,7 @@ namespace WSMANAGERLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType(2), Guid("3BBD8EB1-BF00-4E0C-B378-3E39907D59DF"), ComImport, ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("3BBD8EB1-BF00-4E0C-B378-3E39907D59DF"), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class ApplicationManagerClass : IApplicationManager, ApplicationManager
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

@@ -4,7 +4,7 @@ namespace WSMANAGERLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType(2), Guid("5B6D6F4D-2A36-42D0-AB80-5D39B1185F7A"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("WSMANAGERLib._IAutoDetectMangerEvents\0\0"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("5B6D6F4D-2A36-42D0-AB80-5D39B1185F7A"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("WSMANAGERLib._IAutoDetectMangerEvents\0\0"), ComImport]
     public class AutoDetectMangerClass : IAutoDetectManger, AutoDetectManger, _IAutoDetectMangerEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

@@ -4,7 +4,7 @@ namespace WSMANAGERLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType(2), ClassInterface(ClassInterfaceType.None), Guid("9ACA056E-D54F-4559-A31F-FA58FFAEE1C5"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("9ACA056E-D54F-4559-A31F-FA58FFAEE1C5"), ComImport]
     public class ClassificationTemplateManagerClass : IClassificationTemplateManager, ClassificationTemplateManager
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

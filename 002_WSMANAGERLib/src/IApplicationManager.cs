@@ -4,7 +4,7 @@ namespace WSMANAGERLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType(4160), Guid("E2FE70E5-96DA-46E7-A8AB-EDB7B355C1B3"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("E2FE70E5-96DA-46E7-A8AB-EDB7B355C1B3"), ComImport]
     public interface IApplicationManager
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

@@ -4,7 +4,7 @@ namespace WSMANAGERLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType(4160), Guid("F90B591C-9E3C-4617-B8EC-E3915ED7A3DA"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("F90B591C-9E3C-4617-B8EC-E3915ED7A3DA"), ComImport]
     public interface IAutoDetectManger
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

@@ -4,7 +4,7 @@ namespace WSMANAGERLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("AC562D3A-E665-4519-B4A2-FF47E742EB53"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("AC562D3A-E665-4519-B4A2-FF47E742EB53"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IClassificationTemplateManager
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

@@ -4,7 +4,7 @@ namespace WSMANAGERLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("4A289567-8B8B-453B-9CDF-2FD9F88072DF"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("4A289567-8B8B-453B-9CDF-2FD9F88072DF"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IReports
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

@@ -4,7 +4,7 @@ namespace WSMANAGERLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("DE73A4CC-9810-4319-AFD0-B3C9BBC49864"), TypeLibType(0x1040), ComImport]
+    [Guid("DE73A4CC-9810-4319-AFD0-B3C9BBC49864"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IRepository
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

@@ -10,7 +10,7 @@ namespace WSMANAGERLib
     using System.Security.Permissions;
     
 
-    [ComImport, Guid("6CB518A8-69E5-4603-BEB5-612C098152B7"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("6CB518A8-69E5-4603-BEB5-612C098152B7"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface _IWSControllerEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]
@@ -50,7 +50,7 @@ namespace WSMANAGERLib
     [ComVisible(false)]
     public delegate void _IWSControllerEvents_OnTestStatusEventEventHandler(TestStatus_t eStatus, [In, MarshalAs(UnmanagedType.BStr)] string bstrExtraDataMessage);
 
-    [ComImport, Guid("06528F02-57DB-4904-AE9B-CBF5E04B5820"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("06528F02-57DB-4904-AE9B-CBF5E04B5820"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface _IWSTestImportExportEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]

@@ -6,7 +6,7 @@ namespace WSMANAGERLib
 {
     [ComImport]
     [Guid("295EFA63-4DD5-4818-91F7-09650F64C0E6")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IWSNetwork
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -46,7 +46,7 @@ namespace WSMANAGERLib
 
     [ComImport]
     [Guid("AB752E6A-A798-40DA-89FD-37B380F32E30")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IWSNetwork2 : IWSNetwork
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -88,7 +88,7 @@ namespace WSMANAGERLib
     }
 
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("45AE274F-2D16-4CAB-99A6-5B6B07C86289")]
     public interface IWSOptions
     {
@@ -101,7 +101,7 @@ namespace WSMANAGERLib
     }
 
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("32B27DE8-FF5E-4806-A2EC-54E84D925610")]
     public interface IWSOptions2 : IWSOptions
     {
@@ -121,7 +121,7 @@ namespace WSMANAGERLib
 
     [ComImport]
     [Guid("CB780C9D-C35C-4A90-A04D-A14C78CBCE39")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IWSReportsManager
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -151,7 +151,7 @@ namespace WSMANAGERLib
     }
 
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("6ECB9975-82D6-46CA-BA3C-55306A8270D3")]
     public interface IWSStatsManager
     {
@@ -170,7 +170,7 @@ namespace WSMANAGERLib
     }
 
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("2E7B2E67-847E-4DCE-892D-30AC724D75CF")]
     public interface IWSStatsManager2
     {
@@ -199,7 +199,7 @@ namespace WSMANAGERLib
 
     [ComImport]
     [Guid("326494AA-5937-4F62-BE89-CE3321BA7983")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IWSSystem
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

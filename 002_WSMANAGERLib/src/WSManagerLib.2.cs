@@ -4,7 +4,7 @@ namespace WSMANAGERLib
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
-    [ComImport, Guid("5677E008-234D-4C7C-A9E2-19A8E933A3CA"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("5677E008-234D-4C7C-A9E2-19A8E933A3CA"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IWSSystem2 : IWSSystem
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -27,7 +27,7 @@ namespace WSMANAGERLib
         void SetPLSettings(uint nCapBytesPerPck, uint nCapTotalSizeBytes, bool vbIsCyclic, out bool pvbSuccess, [MarshalAs(UnmanagedType.BStr)] out string pbstrErrorMessage);
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("D8204771-201E-47C8-9CBB-F3D9F06708D9")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("D8204771-201E-47C8-9CBB-F3D9F06708D9")]
     public interface IWSTest
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -56,7 +56,7 @@ namespace WSMANAGERLib
         void DeleteTest2([In] int lTestID, [MarshalAs(UnmanagedType.BStr)] out string pbstrErrorMsg, out bool pvbSuccess);
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("AED850C2-129F-45AC-A0BF-5458EA51B644")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("AED850C2-129F-45AC-A0BF-5458EA51B644")]
     public interface IWSTestImportExport
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -74,14 +74,14 @@ namespace WSMANAGERLib
         ML_Error
     }
 
-    [ComImport, TypeLibType((short) 2), ClassInterface((short) 0), Guid("8B507549-72E6-418C-BD4F-7D4AF0860725")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("8B507549-72E6-418C-BD4F-7D4AF0860725")]
     public class ProtocolVersionInfoClass : IProtocolVersionInfo, ProtocolVersionInfo
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void GetInfo([MarshalAs(UnmanagedType.Struct)] ref object pStormProtocolVersion, [MarshalAs(UnmanagedType.Struct)] ref object pNetworxVersion);
     }
 
-    [ComImport, TypeLibType((short) 2), Guid("8E86F338-BADD-4F27-8286-39CD152BF316"), ClassInterface((short) 0)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("8E86F338-BADD-4F27-8286-39CD152BF316"), ClassInterface(ClassInterfaceType.None)]
     public class ReportsClass : IReports, Reports
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]

@@ -8,7 +8,7 @@ namespace WSMANAGERLib
 
 	[ComImport]
 	[Guid("0717BB57-83B5-4756-8DD0-7B5C1FB8DD68")]
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	public interface ISUnknown
 	{
 		[DispId(1)]
@@ -60,7 +60,7 @@ namespace WSMANAGERLib
 
 	[ComImport]
 	[Guid("6182C07B-97D5-465D-BEB6-C326D46E4446")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IWSController
 	{
 		[DispId(1)]
@@ -136,7 +136,7 @@ namespace WSMANAGERLib
 
 	[ComImport]
 	[Guid("484DD67F-FBAE-432E-B32A-8EC78D4D3BDE")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IWSController2 : IWSController
 	{
 		[DispId(1)]
@@ -236,7 +236,7 @@ namespace WSMANAGERLib
 
 	[ComImport]
 	[Guid("EC3036BE-38FE-48B8-B303-A93E18E355FD")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IWSErrorManager
 	{
 		[DispId(1)]

@@ -22,7 +22,7 @@ namespace TelredorVEDEditor
           [MarshalAs(UnmanagedType.Struct)] out object ConfigXml);
     }
 
-    [ComImport, TypeLibType((short) 2), ClassInterface((short) 0), Guid("39C1CFCC-B74C-45F0-BF3F-50C099B4C0F6")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("39C1CFCC-B74C-45F0-BF3F-50C099B4C0F6")]
     public class TelredorVEDEditorClass : ITelredorVEDEditor
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
