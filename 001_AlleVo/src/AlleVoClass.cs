@@ -85,84 +85,78 @@ namespace AlleVo
         [MethodImpl(MethodImplOptions.InternalCall), DispId(28)]
         public virtual extern int UploadRun([In, MarshalAs(UnmanagedType.BStr)] string strServerPath);
 
-        /// <summary>
-        /// Hex and decimal DispIds are mixed; 0x1d is 29, which fills the slot between 28 and 30.
-        /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1d)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(29)]
         public virtual extern int RestartBusinessProcess();
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(30)]
         public virtual extern int NextBusinessProcess();
 
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1f)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(31)]
         public virtual extern int SetLogFile([In, MarshalAs(UnmanagedType.BStr)] string strPath);
 
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x20)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(32)]
         public virtual extern int ActivatePacketList();
 
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x21)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(33)]
         public virtual extern int CancelPacketList();
 
         /// <summary>
         /// The day count is passed straight to the engine, so no range check happens on this side.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x22)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(34)]
         public virtual extern int LicenseCheckOut([In] int nDays);
 
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x23)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(35)]
         public virtual extern int LicenseCheckIn();
 
         /// <summary>
         /// The description arrives as a VARIANT-boxed object, not a typed string.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x24)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(36)]
         public virtual extern int GetRunningTestDescription(
             [Out, MarshalAs(UnmanagedType.Struct)] out object pDescription);
 
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x25)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(37)]
         public virtual extern int SetAutoAnalysisParams([In] bool bExecute, [In, MarshalAs(UnmanagedType.BStr)] string strType,
             [In] bool bDirectionClientServer);
 
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x26)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(38)]
         public virtual extern int SetKeepRunHistory([In] bool bKeep);
 
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x27)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(39)]
         public virtual extern int GetKeepRunHistory([Out, MarshalAs(UnmanagedType.Struct)] out object pbKeep);
 
-        /// <summary>
-        /// DispId 40 is the same value as 0x28, so the sequence from 0x27 to 0x29 is continuous.
-        /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(40)]
         public virtual extern int SetIPFilterParameters([In] bool bExclude, [In] bool bImportedOverride);
 
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x29)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(41)]
         public virtual extern int GetIPFilterParameters([Out, MarshalAs(UnmanagedType.Struct)] out object pbExclude,
             [Out, MarshalAs(UnmanagedType.Struct)] out object pbImportedOverride);
 
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2a)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(42)]
         public virtual extern int GetIPFilterCount([Out, MarshalAs(UnmanagedType.Struct)] out object pnCount);
 
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2b)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(43)]
         public virtual extern int AddIPFilterItem([In, MarshalAs(UnmanagedType.BStr)] string strIP);
 
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2c)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(44)]
         public virtual extern int RemoveIPFilterItem([In, MarshalAs(UnmanagedType.BStr)] string strIP);
 
         /// <summary>
         /// The index is passed through unchecked; GetIPFilterCount gives the count to bound it
         /// against.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2d)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(45)]
         public virtual extern int GetIPFilterItem([In] int nIndex, [Out, MarshalAs(UnmanagedType.Struct)] out object pstrIP);
 
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2e)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(46)]
         public virtual extern int ClearIPFilter();
 
         /// <summary>
         /// Five values go across in this exact positional order; swapping two bools of the same
         /// type compiles but changes meaning.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2f)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(47)]
         public virtual extern int SetPacketListParameters([In] bool bCapturePackets, [In] bool bCaptureCyclic,
             [In] int nCapturePacketSize, [In] int nCaptureBufferSize, [In] bool bCaptureTcpEfficiency);
 
@@ -170,7 +164,7 @@ namespace AlleVo
         /// Returns the same five settings as SetPacketListParameters, in the same order, each boxed
         /// as object.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x30)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(48)]
         public virtual extern int GetPacketListParameters(
             [Out, MarshalAs(UnmanagedType.Struct)] out object pbCapturePackets,
             [Out, MarshalAs(UnmanagedType.Struct)] out object pbCaptureCyclic,
@@ -178,28 +172,25 @@ namespace AlleVo
             [Out, MarshalAs(UnmanagedType.Struct)] out object pnCaptureBufferSize,
             [Out, MarshalAs(UnmanagedType.Struct)] out object pbCaptureTcpEfficiency);
 
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x31)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(49)]
         public virtual extern int SetAutoSaveTestResults([In] bool bSave, [In, MarshalAs(UnmanagedType.BStr)] string strPath);
 
-        /// <summary>
-        /// DispId 50 equals 0x32, continuing the sequence after 0x31.
-        /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(50)]
         public virtual extern int GetAutoSaveTestResults([Out, MarshalAs(UnmanagedType.Struct)] out object pbSave,
             [Out, MarshalAs(UnmanagedType.Struct)] out object pstrPath);
 
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x33)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(51)]
         public virtual extern int StartNextTransaction();
 
         /// <summary>
         /// Takes every address in a single BSTR, unlike AddIPFilterItem, which takes one address
         /// per call.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x34)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(52)]
         public virtual extern int AddIPFilterItems([In, MarshalAs(UnmanagedType.BStr)] string strIPs);
 
         /// <summary>
-        /// DispIds jump from 0x34 (52) to 61, so the values 53 to 60 are not used by this class.
+        /// DispIds jump from 52 to 61, so the values 53 to 60 are not used by this class.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(61)]
         public virtual extern int StartEmulationEx2([In, MarshalAs(UnmanagedType.BStr)] string sVEDDataFilePath, [In, MarshalAs(UnmanagedType.BStr)] string sLicenseToken, [In, MarshalAs(UnmanagedType.BStr)] string sIPFilter);

@@ -37,33 +37,33 @@ namespace WSMANAGERLib
         void GetRunRunningApplication(int nRunId, [MarshalAs(UnmanagedType.Struct)] ref object pRunningApplication);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(15)]
         void GetScriptTransactions([In, MarshalAs(UnmanagedType.BStr)] string bstrControllerHost, [In, MarshalAs(UnmanagedType.BStr)] string bstrLoadToolName, [In, MarshalAs(UnmanagedType.BStr)] string bstrScriptPath, [Out, MarshalAs(UnmanagedType.Struct)] out object pScriptsTransactions);
-        [DispId(0x10), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(16), MethodImpl(MethodImplOptions.InternalCall)]
         void GetLoadToolParamDefaultXML([In, MarshalAs(UnmanagedType.BStr)] string bstrLoadToolType, [MarshalAs(UnmanagedType.Struct), Out] out object pLoadToolParamXML);
-        [DispId(0x11), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(17), MethodImpl(MethodImplOptions.InternalCall)]
         void GetLoadToolsParamDefaultXML([Out, MarshalAs(UnmanagedType.Struct)] out object pLoadToolsParamXML);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(18)]
         void SetRunName([MarshalAs(UnmanagedType.BStr)] string bstrRunNewName, int nRunId, [MarshalAs(UnmanagedType.BStr)] ref string bstrErrorMessage, [In, Out] ref bool bSucess);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x13)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(19)]
         void SetRunDescription([MarshalAs(UnmanagedType.BStr)] string bstrRunNewDescription, int nRunId, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string bstrErrorMessage, [In, Out] ref bool bSuccess);
         [DispId(20), MethodImpl(MethodImplOptions.InternalCall)]
         void GetViewScriptExecutionParams([In, MarshalAs(UnmanagedType.BStr)] string bstrToolType, [MarshalAs(UnmanagedType.BStr), In] string bstrCtrlHostName, [In, MarshalAs(UnmanagedType.BStr)] string bstrScriptPath, [Out, MarshalAs(UnmanagedType.Struct)] out object pScriptEditorExecutable, [Out, MarshalAs(UnmanagedType.Struct)] out object pExecutableParams);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x15)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(21)]
         void GetLastRecalcXML([In] int nRunId, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string bstrXMLForRun, [In, Out] ref bool bSuccess, [Out, In, MarshalAs(UnmanagedType.BStr)] ref string bstrErrorMessage);
-        [DispId(0x16), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(22), MethodImpl(MethodImplOptions.InternalCall)]
         bool GetPLFilePath([In] int nRunId, [In, MarshalAs(UnmanagedType.BStr)] string bstrPacketListID, [Out, MarshalAs(UnmanagedType.BStr)] out string bstrPathToFile, [Out, MarshalAs(UnmanagedType.BStr)] out string sError);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x17)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(23)]
         void ImportPL([In] int nRunId, [In, MarshalAs(UnmanagedType.BStr)] string bstrImportedFilePath, [In] bool bCopy, [Out] out bool bSuccess, [Out, MarshalAs(UnmanagedType.BStr)] out string bstrErrorMessage);
-        [DispId(0x18), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(24), MethodImpl(MethodImplOptions.InternalCall)]
         bool RunSupportsRecalc([In] int nRunId, [In, MarshalAs(UnmanagedType.BStr)] string bstrAppID, [Out] out bool bSupportRecalc, [MarshalAs(UnmanagedType.BStr), Out] out string bstrErrorMessage);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x19)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(25)]
         bool RunPerformedRecalc([In] int nRunId, [In, MarshalAs(UnmanagedType.BStr)] string bstrAppID, [Out] out bool bPerformedRecalc, [MarshalAs(UnmanagedType.BStr), Out] out string bstrErrorMessage);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1a)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(26)]
         void GetRunEnterprisePicture([In] int nRunId, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string bstrEnterprisePicture, [In, Out] ref bool bSuccess, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string bstrErrorMessage);
-        [DispId(0x1b), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(27), MethodImpl(MethodImplOptions.InternalCall)]
         bool SetLoadToolSetting([MarshalAs(UnmanagedType.BStr)] string bstrLoadToolName, [MarshalAs(UnmanagedType.BStr)] string bstrCtrlHostName, [MarshalAs(UnmanagedType.BStr)] string bstrName, SettingType_t eSettingType, [MarshalAs(UnmanagedType.BStr)] string bstrValue, [Out, MarshalAs(UnmanagedType.BStr)] out string bstrErrorMessage);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1c)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(28)]
         bool GetLoadToolSetting([MarshalAs(UnmanagedType.BStr)] string bstrLoadToolName, [MarshalAs(UnmanagedType.BStr)] string bstrCtrlHostName, [MarshalAs(UnmanagedType.BStr)] string bstrName, SettingType_t eSettingType, [MarshalAs(UnmanagedType.Struct)] ref object pValue, [Out, MarshalAs(UnmanagedType.BStr)] out string bstrErrorMessage);
-        [DispId(0x1d), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(29), MethodImpl(MethodImplOptions.InternalCall)]
         void ReportExternalEvent([In] MessageLevel_t eLevel, [In, MarshalAs(UnmanagedType.BStr)] string bstrErrorMessage);
         [DispId(30), MethodImpl(MethodImplOptions.InternalCall)]
         void DeleteRunsResults2([In] int lRunsID, [Out, MarshalAs(UnmanagedType.BStr)] out string bstrErrorMessage, [Out] out bool bSucess);
