@@ -25,7 +25,7 @@ namespace AlleVo
 			// The connection point is looked up by the events interface ID, and the list is
 			// rebuilt here so that re-initialising after a full removal starts empty.
 			m_ConnectionPointContainer.FindConnectionPoint(ref iAlleVoEvents, out connectionPoint);
-			m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			m_ConnectionPoint = connectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

@@ -46,12 +46,12 @@ namespace WSMANAGERLib
             IConnectionPoint cp = null;
             // Edit these bytes only as a whole identifier: the Guid(byte[]) constructor needs
             // exactly 16 bytes and throws ArgumentException otherwise.
-            Guid g = new Guid(new byte[] { (byte)(0x02), (byte)(0x8F), (byte)(0x52), (byte)(0x06), (byte)(0xDB), (byte)(0x57), (byte)(0x04), (byte)(0x49), (byte)(0xAE), (byte)(0x9B), (byte)(0xCB), (byte)(0xF5), (byte)(0xE0), (byte)(0x4B), (byte)(0x58), (byte)(0x20) });
+            Guid g = new Guid(new byte[] { 0x02, 0x8F, 0x52, 0x06, 0xDB, 0x57, 0x04, 0x49, 0xAE, 0x9B, 0xCB, 0xF5, 0xE0, 0x4B, 0x58, 0x20 });
             // The ComTypes declaration returns void, so a failing HRESULT becomes an exception
             // here. In that case neither field is assigned and the calling add method leaves
             // through its finally block without advising.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out cp);
-            m_ConnectionPoint = (IConnectionPoint)cp;
+            m_ConnectionPoint = cp;
             // A fresh list is safe because Init only runs when m_ConnectionPoint is null, and
             // every path that nulls it also nulls this list, so no live helper is dropped.
             m_aEventSinkHelpers = new ArrayList();
@@ -460,11 +460,11 @@ namespace WSMANAGERLib
             IConnectionPoint cp = null;
             // A distinct interface identifier from the import-export provider; replace all sixteen
             // bytes together or none.
-            Guid g = new Guid(new byte[] { (byte)(0xA8), (byte)(0x18), (byte)(0xB5), (byte)(0x6C), (byte)(0xE5), (byte)(0x69), (byte)(0x03), (byte)(0x46), (byte)(0xBE), (byte)(0xB5), (byte)(0x61), (byte)(0x2C), (byte)(0x09), (byte)(0x81), (byte)(0x52), (byte)(0xB7) });
+            Guid g = new Guid(new byte[] { 0xA8, 0x18, 0xB5, 0x6C, 0xE5, 0x69, 0x03, 0x46, 0xBE, 0xB5, 0x61, 0x2C, 0x09, 0x81, 0x52, 0xB7 });
             // A failing lookup throws before any field changes, leaving the provider idle for the
             // next attempt.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out cp);
-            m_ConnectionPoint = (IConnectionPoint)cp;
+            m_ConnectionPoint = cp;
             // Starts empty. The first helper is added by the add call that triggered this Init,
             // under the same lock.
             m_aEventSinkHelpers = new ArrayList();
