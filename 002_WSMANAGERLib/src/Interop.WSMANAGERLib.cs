@@ -8,33 +8,33 @@ namespace WSMANAGERLib {
     public sealed class _IWSTestImportExportEvents_SinkHelper : WSMANAGERLib._IWSTestImportExportEvents {
         
         /// <summary>
-        ///IWSTestImportExportEvents_OnImportSucceededEventHandler 绑定的委托
+        ///Delegate bound to IWSTestImportExportEvents_OnImportSucceededEventHandler
         ///</summary>
         public _IWSTestImportExportEvents_OnImportSucceededEventHandler m_OnImportSucceededDelegate;
 
         /// <summary>
-        ///IWSTestImportExportEvents_OnExportSucceededEventHandler 绑定的委托
+        ///Delegate bound to IWSTestImportExportEvents_OnExportSucceededEventHandler
         ///</summary>
         public _IWSTestImportExportEvents_OnExportSucceededEventHandler m_OnExportSucceededDelegate;
 
         /// <summary>
-        ///IWSTestImportExportEvents_OnImportFailedEventHandler 绑定的委托
+        ///Delegate bound to IWSTestImportExportEvents_OnImportFailedEventHandler
         ///</summary>
         public _IWSTestImportExportEvents_OnImportFailedEventHandler m_OnImportFailedDelegate;
 
         /// <summary>
-        ///IWSTestImportExportEvents_OnExportFailedEventHandler 绑定的委托
+        ///Delegate bound to IWSTestImportExportEvents_OnExportFailedEventHandler
         ///</summary>
         public _IWSTestImportExportEvents_OnExportFailedEventHandler m_OnExportFailedDelegate;
         
         /// <summary>
-        ///连接点返回的连接cookie
+        ///Cookie that the connection point returned for this connection
         ///</summary>
         public int m_dwCookie;
         
-        public void OnImportSucceeded(int a, int b) {
+        public void OnImportSucceeded(int nTestId, int nRunId) {
             if (m_OnImportSucceededDelegate != null) {
-                m_OnImportSucceededDelegate(a, b);
+                m_OnImportSucceededDelegate(nTestId, nRunId);
                 return;
             }
         }
@@ -46,16 +46,16 @@ namespace WSMANAGERLib {
             }
         }
         
-        public void OnImportFailed(int a, string b) {
+        public void OnImportFailed(int nFailCode, string sReason) {
             if (m_OnImportFailedDelegate != null) {
-                m_OnImportFailedDelegate(a, b);
+                m_OnImportFailedDelegate(nFailCode, sReason);
                 return;
             }
         }
         
-        public void OnExportFailed(int a, string b) {
+        public void OnExportFailed(int nFailCode, string sReason) {
             if (m_OnExportFailedDelegate != null) {
-                m_OnExportFailedDelegate(a, b);
+                m_OnExportFailedDelegate(nFailCode, sReason);
                 return;
             }
         }
@@ -74,90 +74,90 @@ namespace WSMANAGERLib {
     public sealed class _IWSControllerEvents_SinkHelper : WSMANAGERLib._IWSControllerEvents {
         
         /// <summary>
-        ///IWSControllerEvents_OnLoadToolStatusEventEventHandler 绑定的委托
+        ///Delegate bound to IWSControllerEvents_OnLoadToolStatusEventEventHandler
         ///</summary>
         public _IWSControllerEvents_OnLoadToolStatusEventEventHandler m_OnLoadToolStatusEventDelegate;
         
         /// <summary>
-        ///IWSControllerEvents_OnFinishCalculationEventHandler 绑定的委托
+        ///Delegate bound to IWSControllerEvents_OnFinishCalculationEventHandler
         ///</summary>
         public _IWSControllerEvents_OnFinishCalculationEventHandler m_OnFinishCalculationDelegate;
         
         /// <summary>
-        ///IWSControllerEvents_OnCalculationCanceledEventHandler 绑定的委托
+        ///Delegate bound to IWSControllerEvents_OnCalculationCanceledEventHandler
         ///</summary>
         public _IWSControllerEvents_OnCalculationCanceledEventHandler m_OnCalculationCanceledDelegate;
         
         /// <summary>
-        ///IWSControllerEvents_OnCompleteConfigurationEventHandler 绑定的委托
+        ///Delegate bound to IWSControllerEvents_OnCompleteConfigurationEventHandler
         ///</summary>
         public _IWSControllerEvents_OnCompleteConfigurationEventHandler m_OnCompleteConfigurationDelegate;
         
         /// <summary>
-        ///IWSControllerEvents_OnStartConfigurationEventHandler 绑定的委托
+        ///Delegate bound to IWSControllerEvents_OnStartConfigurationEventHandler
         ///</summary>
         public _IWSControllerEvents_OnStartConfigurationEventHandler m_OnStartConfigurationDelegate;
         
         /// <summary>
-        ///IWSControllerEvents_OnRunTestEventEventHandler 绑定的委托
+        ///Delegate bound to IWSControllerEvents_OnRunTestEventEventHandler
         ///</summary>
         public _IWSControllerEvents_OnRunTestEventEventHandler m_OnRunTestEventDelegate;
         
         /// <summary>
-        ///IWSControllerEvents_OnTestStatusEventEventHandler 绑定的委托
+        ///Delegate bound to IWSControllerEvents_OnTestStatusEventEventHandler
         ///</summary>
         public _IWSControllerEvents_OnTestStatusEventEventHandler m_OnTestStatusEventDelegate;
         
         /// <summary>
-        ///连接点返回的连接cookie
+        ///Cookie that the connection point returned for this connection
         ///</summary>
         public int m_dwCookie;
         
-        public void OnLoadToolStatusEvent(string a, string b, string c) {
+        public void OnLoadToolStatusEvent(string bstrAgentIp, string bstrAgentType, string bstrAgentStatusEvent) {
             if (m_OnLoadToolStatusEventDelegate != null) {
-                m_OnLoadToolStatusEventDelegate(a, b, c);
+                m_OnLoadToolStatusEventDelegate(bstrAgentIp, bstrAgentType, bstrAgentStatusEvent);
                 return;
             }
         }
         
-        public void OnFinishCalculation(int a, bool b, string c) {
+        public void OnFinishCalculation(int nRunId, bool vSuccess, string bstrErrorMessage) {
             if (m_OnFinishCalculationDelegate != null) {
-                m_OnFinishCalculationDelegate(a, b, c);
+                m_OnFinishCalculationDelegate(nRunId, vSuccess, bstrErrorMessage);
                 return;
             }
         }
         
-        public void OnCalculationCanceled(int a) {
+        public void OnCalculationCanceled(int nRunId) {
             if (m_OnCalculationCanceledDelegate != null) {
-                m_OnCalculationCanceledDelegate(a);
+                m_OnCalculationCanceledDelegate(nRunId);
                 return;
             }
         }
         
-        public void OnCompleteConfiguration(WSMANAGERLib.MessageLevel_t a, string b, string c) {
+        public void OnCompleteConfiguration(WSMANAGERLib.MessageLevel_t eLevel, string bstrErrorCode, string bstrErrorMessage) {
             if (m_OnCompleteConfigurationDelegate != null) {
-                m_OnCompleteConfigurationDelegate(a, b, c);
+                m_OnCompleteConfigurationDelegate(eLevel, bstrErrorCode, bstrErrorMessage);
                 return;
             }
         }
         
-        public void OnStartConfiguration(WSMANAGERLib.MessageLevel_t a, string b, string c) {
+        public void OnStartConfiguration(WSMANAGERLib.MessageLevel_t eLevel, string bstrErrorCode, string bstrErrorMessage) {
             if (m_OnStartConfigurationDelegate != null) {
-                m_OnStartConfigurationDelegate(a, b, c);
+                m_OnStartConfigurationDelegate(eLevel, bstrErrorCode, bstrErrorMessage);
                 return;
             }
         }
         
-        public void OnRunTestEvent(WSMANAGERLib.MessageLevel_t a, string b, string c) {
+        public void OnRunTestEvent(WSMANAGERLib.MessageLevel_t eLevel, string bstrErrorCode, string bstrErrorMessage) {
             if (m_OnRunTestEventDelegate != null) {
-                m_OnRunTestEventDelegate(a, b, c);
+                m_OnRunTestEventDelegate(eLevel, bstrErrorCode, bstrErrorMessage);
                 return;
             }
         }
         
-        public void OnTestStatusEvent(WSMANAGERLib.TestStatus_t a, string b) {
+        public void OnTestStatusEvent(WSMANAGERLib.TestStatus_t eStatus, string bstrExtraDataMessage) {
             if (m_OnTestStatusEventDelegate != null) {
-                m_OnTestStatusEventDelegate(a, b);
+                m_OnTestStatusEventDelegate(eStatus, bstrExtraDataMessage);
                 return;
             }
         }
@@ -179,78 +179,78 @@ namespace WSMANAGERLib {
     public sealed class _IAutoDetectMangerEvents_SinkHelper : WSMANAGERLib._IAutoDetectMangerEvents {
         
         /// <summary>
-        ///IAutoDetectMangerEvents_OnAutoDetectProgressEventHandler 绑定的委托
+        ///Delegate bound to IAutoDetectMangerEvents_OnAutoDetectProgressEventHandler
         ///</summary>
         public _IAutoDetectMangerEvents_OnAutoDetectProgressEventHandler m_OnAutoDetectProgressDelegate;
         
         /// <summary>
-        ///IAutoDetectMangerEvents_OnDetectHostEventHandler 绑定的委托
+        ///Delegate bound to IAutoDetectMangerEvents_OnDetectHostEventHandler
         ///</summary>
         public _IAutoDetectMangerEvents_OnDetectHostEventHandler m_OnDetectHostDelegate;
         
         /// <summary>
-        ///IAutoDetectMangerEvents_OnFinishDetectionEventHandler 绑定的委托
+        ///Delegate bound to IAutoDetectMangerEvents_OnFinishDetectionEventHandler
         ///</summary>
         public _IAutoDetectMangerEvents_OnFinishDetectionEventHandler m_OnFinishDetectionDelegate;
         
         /// <summary>
-        ///IAutoDetectMangerEvents_OnFinishVerificationEventHandler 绑定的委托
+        ///Delegate bound to IAutoDetectMangerEvents_OnFinishVerificationEventHandler
         ///</summary>
         public _IAutoDetectMangerEvents_OnFinishVerificationEventHandler m_OnFinishVerificationDelegate;
         
         /// <summary>
-        ///IAutoDetectMangerEvents_OnMessageEventHandler 绑定的委托
+        ///Delegate bound to IAutoDetectMangerEvents_OnMessageEventHandler
         ///</summary>
         public _IAutoDetectMangerEvents_OnMessageEventHandler m_OnMessageDelegate;
         
         /// <summary>
-        ///IAutoDetectMangerEvents_OnLoadToolCreationErrorEventHandler 绑定的委托
+        ///Delegate bound to IAutoDetectMangerEvents_OnLoadToolCreationErrorEventHandler
         ///</summary>
         public _IAutoDetectMangerEvents_OnLoadToolCreationErrorEventHandler m_OnLoadToolCreationErrorDelegate;
         
         /// <summary>
-        ///连接点返回的连接cookie
+        ///Cookie that the connection point returned for this connection
         ///</summary>
         public int m_dwCookie;
         
-        public void OnAutoDetectProgress(string a, string b) {
+        public void OnAutoDetectProgress(string bstrPercent, string bstrProgressType) {
             if (m_OnAutoDetectProgressDelegate != null) {
-                m_OnAutoDetectProgressDelegate(a, b);
+                m_OnAutoDetectProgressDelegate(bstrPercent, bstrProgressType);
                 return;
             }
         }
         
-        public void OnDetectHost(string a, string b, string c, int d, string e, object f, string g) {
+        public void OnDetectHost(string bstrHostIp, string bstrHostName, string bstrParentCardPos, int nParentPortPos, string bstrToolType, object bController, string bstrDescription) {
             if (m_OnDetectHostDelegate != null) {
-                m_OnDetectHostDelegate(a, b, c, d, e, f, g);
+                m_OnDetectHostDelegate(bstrHostIp, bstrHostName, bstrParentCardPos, nParentPortPos, bstrToolType, bController, bstrDescription);
                 return;
             }
         }
         
-        public void OnFinishDetection(string a, object b, string c) {
+        public void OnFinishDetection(string bstrAutoDetectDataXml, object bSuccess, string vErrMsg) {
             if (m_OnFinishDetectionDelegate != null) {
-                m_OnFinishDetectionDelegate(a, b, c);
+                m_OnFinishDetectionDelegate(bstrAutoDetectDataXml, bSuccess, vErrMsg);
                 return;
             }
         }
         
-        public void OnFinishVerification(string a, object b, string c) {
+        public void OnFinishVerification(string bstrAutoDetectDataXml, object bSuccess, string vErrMsg) {
             if (m_OnFinishVerificationDelegate != null) {
-                m_OnFinishVerificationDelegate(a, b, c);
+                m_OnFinishVerificationDelegate(bstrAutoDetectDataXml, bSuccess, vErrMsg);
                 return;
             }
         }
         
-        public void OnMessage(string a) {
+        public void OnMessage(string bstrMessage) {
             if (m_OnMessageDelegate != null) {
-                m_OnMessageDelegate(a);
+                m_OnMessageDelegate(bstrMessage);
                 return;
             }
         }
         
-        public void OnLoadToolCreationError(string a) {
+        public void OnLoadToolCreationError(string bstrErrorMessage) {
             if (m_OnLoadToolCreationErrorDelegate != null) {
-                m_OnLoadToolCreationErrorDelegate(a);
+                m_OnLoadToolCreationErrorDelegate(bstrErrorMessage);
                 return;
             }
         }

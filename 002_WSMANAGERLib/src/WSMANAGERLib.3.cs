@@ -221,7 +221,7 @@ namespace WSMANAGERLib
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2)]
-        void OnDetectHost([MarshalAs(UnmanagedType.BStr)] string bstrHostIp, [MarshalAs(UnmanagedType.BStr)] string bstrHostName, [MarshalAs(UnmanagedType.BStr)] string bstrParentCardPos, int nParentPortPos, [MarshalAs(UnmanagedType.BStr)] string BSTRoolType, [MarshalAs(UnmanagedType.Struct)] object bController, [MarshalAs(UnmanagedType.BStr)] string bstrDescription);
+        void OnDetectHost([MarshalAs(UnmanagedType.BStr)] string bstrHostIp, [MarshalAs(UnmanagedType.BStr)] string bstrHostName, [MarshalAs(UnmanagedType.BStr)] string bstrParentCardPos, int nParentPortPos, [MarshalAs(UnmanagedType.BStr)] string bstrToolType, [MarshalAs(UnmanagedType.Struct)] object bController, [MarshalAs(UnmanagedType.BStr)] string bstrDescription);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(3)]
@@ -244,7 +244,7 @@ namespace WSMANAGERLib
     public delegate void _IAutoDetectMangerEvents_OnAutoDetectProgressEventHandler([MarshalAs(UnmanagedType.BStr)] string bstrPercent, [MarshalAs(UnmanagedType.BStr)] string bstrProgressType);
 
     [ComVisible(false)]
-    public delegate void _IAutoDetectMangerEvents_OnDetectHostEventHandler([MarshalAs(UnmanagedType.BStr)] string bstrHostIp, [MarshalAs(UnmanagedType.BStr)] string bstrHostName, [MarshalAs(UnmanagedType.BStr)] string bstrParentCardPos, int nParentPortPos, [MarshalAs(UnmanagedType.BStr)] string BSTRoolType, [MarshalAs(UnmanagedType.Struct)] object bController, [MarshalAs(UnmanagedType.BStr)] string bstrDescription);
+    public delegate void _IAutoDetectMangerEvents_OnDetectHostEventHandler([MarshalAs(UnmanagedType.BStr)] string bstrHostIp, [MarshalAs(UnmanagedType.BStr)] string bstrHostName, [MarshalAs(UnmanagedType.BStr)] string bstrParentCardPos, int nParentPortPos, [MarshalAs(UnmanagedType.BStr)] string bstrToolType, [MarshalAs(UnmanagedType.Struct)] object bController, [MarshalAs(UnmanagedType.BStr)] string bstrDescription);
 
     [ComVisible(false)]
     public delegate void _IAutoDetectMangerEvents_OnFinishDetectionEventHandler([MarshalAs(UnmanagedType.BStr)] string bstrAutoDetectDataXml, [MarshalAs(UnmanagedType.Struct)] object bSuccess, [MarshalAs(UnmanagedType.BStr)] string vErrMsg);
