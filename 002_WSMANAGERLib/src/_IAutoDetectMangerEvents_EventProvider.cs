@@ -40,12 +40,12 @@ namespace WSMANAGERLib
 		/// </summary>
 		private void Init()
 		{
-			IConnectionPoint val = null;
+			IConnectionPoint connectionPoint = null;
 			Guid riid = new Guid("843777a9-7faf-4c04-9e84-386bdcc3e277");
 			// The GUID names the event interface whose connection point is requested. A failure
 			// here surfaces as an exception from the add method that called Init.
-			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out val);
-			m_ConnectionPoint = val;
+			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
+			m_ConnectionPoint = connectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -62,16 +62,16 @@ namespace WSMANAGERLib
 				}
 				// Every handler gets its own helper and its own Advise call, so adding the same
 				// handler twice makes two connections and two list entries.
-				_IAutoDetectMangerEvents_SinkHelper val = new _IAutoDetectMangerEvents_SinkHelper();
+				_IAutoDetectMangerEvents_SinkHelper helper = new _IAutoDetectMangerEvents_SinkHelper();
 				int cookie = 0;
 				// The returned cookie identifies this connection and is needed later by Unadvise.
 				// If Advise throws, the helper is never added to the list.
-				m_ConnectionPoint.Advise(val, out cookie);
-				val.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
 				// Only this delegate field is set, so remove searches for other event kinds skip
 				// this helper, because their field here stays null.
-				val.m_OnAutoDetectProgressDelegate = handler;
-				m_aEventSinkHelpers.Add(val);
+				helper.m_OnAutoDetectProgressDelegate = handler;
+				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
 			{
@@ -94,19 +94,19 @@ namespace WSMANAGERLib
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int i = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							_IAutoDetectMangerEvents_SinkHelper val = (_IAutoDetectMangerEvents_SinkHelper)m_aEventSinkHelpers[num];
+							_IAutoDetectMangerEvents_SinkHelper helper = (_IAutoDetectMangerEvents_SinkHelper)m_aEventSinkHelpers[i];
 							// Example: after adding progress handler A and then host handler B,
 							// the list is [hA, hB]. Removing B checks hA first, whose host field
 							// is null, and then matches hB at index 1.
-							if (val.m_OnAutoDetectProgressDelegate != null && val.m_OnAutoDetectProgressDelegate.Equals(handler))
+							if (helper.m_OnAutoDetectProgressDelegate != null && helper.m_OnAutoDetectProgressDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(val.m_dwCookie);
+								m_aEventSinkHelpers.RemoveAt(i);
+								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 								// count was taken before RemoveAt, so count <= 1 means the list is
 								// now empty of every kind. In the example above, count is 2 and
 								// the connection point is kept. Nulling both fields makes the next
@@ -119,8 +119,8 @@ namespace WSMANAGERLib
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							i++;
+							if (i >= count)
 							{
 								break;
 							}
@@ -147,12 +147,12 @@ namespace WSMANAGERLib
 				{
 					Init();
 				}
-				_IAutoDetectMangerEvents_SinkHelper val = new _IAutoDetectMangerEvents_SinkHelper();
+				_IAutoDetectMangerEvents_SinkHelper helper = new _IAutoDetectMangerEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(val, out cookie);
-				val.m_dwCookie = cookie;
-				val.m_OnDetectHostDelegate = handler;
-				m_aEventSinkHelpers.Add(val);
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnDetectHostDelegate = handler;
+				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
 			{
@@ -172,16 +172,16 @@ namespace WSMANAGERLib
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int i = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							_IAutoDetectMangerEvents_SinkHelper val = (_IAutoDetectMangerEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (val.m_OnDetectHostDelegate != null && val.m_OnDetectHostDelegate.Equals(handler))
+							_IAutoDetectMangerEvents_SinkHelper helper = (_IAutoDetectMangerEvents_SinkHelper)m_aEventSinkHelpers[i];
+							if (helper.m_OnDetectHostDelegate != null && helper.m_OnDetectHostDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(val.m_dwCookie);
+								m_aEventSinkHelpers.RemoveAt(i);
+								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -190,8 +190,8 @@ namespace WSMANAGERLib
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							i++;
+							if (i >= count)
 							{
 								break;
 							}
@@ -218,12 +218,12 @@ namespace WSMANAGERLib
 				{
 					Init();
 				}
-				_IAutoDetectMangerEvents_SinkHelper val = new _IAutoDetectMangerEvents_SinkHelper();
+				_IAutoDetectMangerEvents_SinkHelper helper = new _IAutoDetectMangerEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(val, out cookie);
-				val.m_dwCookie = cookie;
-				val.m_OnFinishDetectionDelegate = handler;
-				m_aEventSinkHelpers.Add(val);
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnFinishDetectionDelegate = handler;
+				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
 			{
@@ -242,16 +242,16 @@ namespace WSMANAGERLib
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int i = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							_IAutoDetectMangerEvents_SinkHelper val = (_IAutoDetectMangerEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (val.m_OnFinishDetectionDelegate != null && val.m_OnFinishDetectionDelegate.Equals(handler))
+							_IAutoDetectMangerEvents_SinkHelper helper = (_IAutoDetectMangerEvents_SinkHelper)m_aEventSinkHelpers[i];
+							if (helper.m_OnFinishDetectionDelegate != null && helper.m_OnFinishDetectionDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(val.m_dwCookie);
+								m_aEventSinkHelpers.RemoveAt(i);
+								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -260,8 +260,8 @@ namespace WSMANAGERLib
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							i++;
+							if (i >= count)
 							{
 								break;
 							}
@@ -288,12 +288,12 @@ namespace WSMANAGERLib
 				{
 					Init();
 				}
-				_IAutoDetectMangerEvents_SinkHelper val = new _IAutoDetectMangerEvents_SinkHelper();
+				_IAutoDetectMangerEvents_SinkHelper helper = new _IAutoDetectMangerEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(val, out cookie);
-				val.m_dwCookie = cookie;
-				val.m_OnFinishVerificationDelegate = handler;
-				m_aEventSinkHelpers.Add(val);
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnFinishVerificationDelegate = handler;
+				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
 			{
@@ -313,16 +313,16 @@ namespace WSMANAGERLib
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int i = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							_IAutoDetectMangerEvents_SinkHelper val = (_IAutoDetectMangerEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (val.m_OnFinishVerificationDelegate != null && val.m_OnFinishVerificationDelegate.Equals(handler))
+							_IAutoDetectMangerEvents_SinkHelper helper = (_IAutoDetectMangerEvents_SinkHelper)m_aEventSinkHelpers[i];
+							if (helper.m_OnFinishVerificationDelegate != null && helper.m_OnFinishVerificationDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(val.m_dwCookie);
+								m_aEventSinkHelpers.RemoveAt(i);
+								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -331,8 +331,8 @@ namespace WSMANAGERLib
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							i++;
+							if (i >= count)
 							{
 								break;
 							}
@@ -358,12 +358,12 @@ namespace WSMANAGERLib
 				{
 					Init();
 				}
-				_IAutoDetectMangerEvents_SinkHelper val = new _IAutoDetectMangerEvents_SinkHelper();
+				_IAutoDetectMangerEvents_SinkHelper helper = new _IAutoDetectMangerEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(val, out cookie);
-				val.m_dwCookie = cookie;
-				val.m_OnMessageDelegate = handler;
-				m_aEventSinkHelpers.Add(val);
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnMessageDelegate = handler;
+				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
 			{
@@ -382,16 +382,16 @@ namespace WSMANAGERLib
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int i = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							_IAutoDetectMangerEvents_SinkHelper val = (_IAutoDetectMangerEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (val.m_OnMessageDelegate != null && val.m_OnMessageDelegate.Equals(handler))
+							_IAutoDetectMangerEvents_SinkHelper helper = (_IAutoDetectMangerEvents_SinkHelper)m_aEventSinkHelpers[i];
+							if (helper.m_OnMessageDelegate != null && helper.m_OnMessageDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(val.m_dwCookie);
+								m_aEventSinkHelpers.RemoveAt(i);
+								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -400,8 +400,8 @@ namespace WSMANAGERLib
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							i++;
+							if (i >= count)
 							{
 								break;
 							}
@@ -428,12 +428,12 @@ namespace WSMANAGERLib
 				{
 					Init();
 				}
-				_IAutoDetectMangerEvents_SinkHelper val = new _IAutoDetectMangerEvents_SinkHelper();
+				_IAutoDetectMangerEvents_SinkHelper helper = new _IAutoDetectMangerEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(val, out cookie);
-				val.m_dwCookie = cookie;
-				val.m_OnLoadToolCreationErrorDelegate = handler;
-				m_aEventSinkHelpers.Add(val);
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnLoadToolCreationErrorDelegate = handler;
+				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
 			{
@@ -453,16 +453,16 @@ namespace WSMANAGERLib
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int i = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							_IAutoDetectMangerEvents_SinkHelper val = (_IAutoDetectMangerEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (val.m_OnLoadToolCreationErrorDelegate != null && val.m_OnLoadToolCreationErrorDelegate.Equals(handler))
+							_IAutoDetectMangerEvents_SinkHelper helper = (_IAutoDetectMangerEvents_SinkHelper)m_aEventSinkHelpers[i];
+							if (helper.m_OnLoadToolCreationErrorDelegate != null && helper.m_OnLoadToolCreationErrorDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(val.m_dwCookie);
+								m_aEventSinkHelpers.RemoveAt(i);
+								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -471,8 +471,8 @@ namespace WSMANAGERLib
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							i++;
+							if (i >= count)
 							{
 								break;
 							}
