@@ -44,7 +44,7 @@ namespace WSMANAGERLib
         /// Unadvises every sink helper still connected and releases the connection point, leaving
         /// the provider idle as before the first add.
         /// </summary>
-        private void Finalize()
+        private void ReleaseEventSinks()
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -114,7 +114,7 @@ namespace WSMANAGERLib
         /// Unadvises every sink helper still connected and releases the connection point, leaving
         /// the provider idle as before the first add.
         /// </summary>
-        private void Finalize()
+        private void ReleaseEventSinks()
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -166,7 +166,7 @@ namespace WSMANAGERLib
         /// Unadvises every sink helper still connected and releases the connection point, leaving
         /// the provider idle as before the first add.
         /// </summary>
-        private void Finalize()
+        private void ReleaseEventSinks()
         {
             System.Threading.Monitor.Enter(this);
             try

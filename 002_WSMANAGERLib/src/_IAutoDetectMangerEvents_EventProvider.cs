@@ -498,9 +498,9 @@ namespace WSMANAGERLib
 
 		public void Dispose()
 		{
-			Finalize();
+			ReleaseEventSinks();
 			// Keeps the runtime from also running this object's finalizer later, after Dispose has
-			// already called Finalize itself.
+			// already called ReleaseEventSinks itself.
 			GC.SuppressFinalize(this);
 		}
 	}

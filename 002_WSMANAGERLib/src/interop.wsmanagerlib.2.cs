@@ -425,8 +425,8 @@ namespace WSMANAGERLib
 
         public void Dispose()
         {
-            Finalize();
-            // Called after the direct Finalize call so the runtime does not queue this object for
+            ReleaseEventSinks();
+            // Called after ReleaseEventSinks so the runtime does not queue this object for
             // finalization again.
             GC.SuppressFinalize(this);
         }
@@ -1049,8 +1049,8 @@ namespace WSMANAGERLib
 
         public void Dispose()
         {
-            Finalize();
-            // Stops the runtime from finalizing this object again after Finalize was called
+            ReleaseEventSinks();
+            // Stops the runtime from finalizing this object again after ReleaseEventSinks was called
             // directly above.
             GC.SuppressFinalize(this);
         }
