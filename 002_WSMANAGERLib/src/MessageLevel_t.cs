@@ -1,0 +1,11 @@
+namespace WSMANAGERLib
+{
+    using System.Runtime.InteropServices;
+
+    public enum MessageLevel_t
+    {
+        ML_Info,
+        ML_Warning,
+        ML_Error
+    }
+}
