@@ -99,5 +99,40 @@ namespace AlleVo
 			ReleaseEventSinks();
 			GC.SuppressFinalize(this);
 		}
+
+		event IAlleVoEvents_OnEventEventHandler IAlleVoEvents_Event.OnEvent
+		{
+			add { add_OnEvent(value); }
+			remove { remove_OnEvent(value); }
+		}
+
+		/// <summary>
+		/// Unadvises every sink helper still connected and releases the connection point, leaving
+		/// the provider idle as before the first add.
+		/// </summary>
+		private void ReleaseEventSinks()
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					foreach (IAlleVoEvents_SinkHelper helper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+				}
+				if (m_ConnectionPoint != null)
+				{
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
 	}
 }

@@ -503,5 +503,66 @@ namespace WSMANAGERLib
 			// already called ReleaseEventSinks itself.
 			GC.SuppressFinalize(this);
 		}
+
+		event _IAutoDetectMangerEvents_OnAutoDetectProgressEventHandler _IAutoDetectMangerEvents_Event.OnAutoDetectProgress
+		{
+			add { add_OnAutoDetectProgress(value); }
+			remove { remove_OnAutoDetectProgress(value); }
+		}
+
+		event _IAutoDetectMangerEvents_OnDetectHostEventHandler _IAutoDetectMangerEvents_Event.OnDetectHost
+		{
+			add { add_OnDetectHost(value); }
+			remove { remove_OnDetectHost(value); }
+		}
+
+		event _IAutoDetectMangerEvents_OnFinishDetectionEventHandler _IAutoDetectMangerEvents_Event.OnFinishDetection
+		{
+			add { add_OnFinishDetection(value); }
+			remove { remove_OnFinishDetection(value); }
+		}
+
+		event _IAutoDetectMangerEvents_OnFinishVerificationEventHandler _IAutoDetectMangerEvents_Event.OnFinishVerification
+		{
+			add { add_OnFinishVerification(value); }
+			remove { remove_OnFinishVerification(value); }
+		}
+
+		event _IAutoDetectMangerEvents_OnLoadToolCreationErrorEventHandler _IAutoDetectMangerEvents_Event.OnLoadToolCreationError
+		{
+			add { add_OnLoadToolCreationError(value); }
+			remove { remove_OnLoadToolCreationError(value); }
+		}
+
+		event _IAutoDetectMangerEvents_OnMessageEventHandler _IAutoDetectMangerEvents_Event.OnMessage
+		{
+			add { add_OnMessage(value); }
+			remove { remove_OnMessage(value); }
+		}
+
+		/// <summary>
+		/// Unadvises every sink helper still connected and releases the connection point, leaving
+		/// the provider idle as before the first add.
+		/// </summary>
+		private void ReleaseEventSinks()
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null != m_aEventSinkHelpers)
+				{
+					foreach (_IAutoDetectMangerEvents_SinkHelper helper in m_aEventSinkHelpers)
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+				}
+				if (null != m_ConnectionPoint)
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
 	}
 }

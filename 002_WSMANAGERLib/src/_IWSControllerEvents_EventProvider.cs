@@ -638,5 +638,72 @@ namespace WSMANAGERLib
             // directly above.
             GC.SuppressFinalize(this);
         }
+
+        event _IWSControllerEvents_OnCalculationCanceledEventHandler _IWSControllerEvents_Event.OnCalculationCanceled
+        {
+            add { add_OnCalculationCanceled(value); }
+            remove { remove_OnCalculationCanceled(value); }
+        }
+
+        event _IWSControllerEvents_OnCompleteConfigurationEventHandler _IWSControllerEvents_Event.OnCompleteConfiguration
+        {
+            add { add_OnCompleteConfiguration(value); }
+            remove { remove_OnCompleteConfiguration(value); }
+        }
+
+        event _IWSControllerEvents_OnFinishCalculationEventHandler _IWSControllerEvents_Event.OnFinishCalculation
+        {
+            add { add_OnFinishCalculation(value); }
+            remove { remove_OnFinishCalculation(value); }
+        }
+
+        event _IWSControllerEvents_OnLoadToolStatusEventEventHandler _IWSControllerEvents_Event.OnLoadToolStatusEvent
+        {
+            add { add_OnLoadToolStatusEvent(value); }
+            remove { remove_OnLoadToolStatusEvent(value); }
+        }
+
+        event _IWSControllerEvents_OnRunTestEventEventHandler _IWSControllerEvents_Event.OnRunTestEvent
+        {
+            add { add_OnRunTestEvent(value); }
+            remove { remove_OnRunTestEvent(value); }
+        }
+
+        event _IWSControllerEvents_OnStartConfigurationEventHandler _IWSControllerEvents_Event.OnStartConfiguration
+        {
+            add { add_OnStartConfiguration(value); }
+            remove { remove_OnStartConfiguration(value); }
+        }
+
+        event _IWSControllerEvents_OnTestStatusEventEventHandler _IWSControllerEvents_Event.OnTestStatusEvent
+        {
+            add { add_OnTestStatusEvent(value); }
+            remove { remove_OnTestStatusEvent(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every sink helper still connected and releases the connection point, leaving
+        /// the provider idle as before the first add.
+        /// </summary>
+        private void ReleaseEventSinks()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (null != m_aEventSinkHelpers)
+                {
+                    foreach (_IWSControllerEvents_SinkHelper helper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                }
+                if (null != m_ConnectionPoint)
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
     }
 }

@@ -430,5 +430,54 @@ namespace WSMANAGERLib
             // finalization again.
             GC.SuppressFinalize(this);
         }
+
+        event _IWSTestImportExportEvents_OnExportFailedEventHandler _IWSTestImportExportEvents_Event.OnExportFailed
+        {
+            add { add_OnExportFailed(value); }
+            remove { remove_OnExportFailed(value); }
+        }
+
+        event _IWSTestImportExportEvents_OnExportSucceededEventHandler _IWSTestImportExportEvents_Event.OnExportSucceeded
+        {
+            add { add_OnExportSucceeded(value); }
+            remove { remove_OnExportSucceeded(value); }
+        }
+
+        event _IWSTestImportExportEvents_OnImportFailedEventHandler _IWSTestImportExportEvents_Event.OnImportFailed
+        {
+            add { add_OnImportFailed(value); }
+            remove { remove_OnImportFailed(value); }
+        }
+
+        event _IWSTestImportExportEvents_OnImportSucceededEventHandler _IWSTestImportExportEvents_Event.OnImportSucceeded
+        {
+            add { add_OnImportSucceeded(value); }
+            remove { remove_OnImportSucceeded(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every sink helper still connected and releases the connection point, leaving
+        /// the provider idle as before the first add.
+        /// </summary>
+        private void ReleaseEventSinks()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (null != m_aEventSinkHelpers)
+                {
+                    foreach (_IWSTestImportExportEvents_SinkHelper helper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                }
+                if (null != m_ConnectionPoint)
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
     }
 }
