@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace WSMANAGERLib
 {
-	[ComSourceInterfaces("WSMANAGERLib._IWSControllerEvents\x0000\x0000"), ClassInterface(ClassInterfaceType.None), Guid("BE927E74-5F2D-4F7B-BF1F-FE8640D23EE2"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ComSourceInterfaces("WSMANAGERLib._IWSControllerEvents\0\0"), ClassInterface(ClassInterfaceType.None), Guid("BE927E74-5F2D-4F7B-BF1F-FE8640D23EE2"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ComImport]
 	public class WSControllerClass : IWSController, WSController, _IWSControllerEvents_Event
 	{

@@ -3,7 +3,7 @@ namespace WSMANAGERLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport()]
+    [ComImport]
     [Guid("9528B7C7-3BE9-45EC-AA62-E10EB8458609")]
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]

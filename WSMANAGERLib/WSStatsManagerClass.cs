@@ -3,7 +3,7 @@ namespace WSMANAGERLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport()]
+    [ComImport]
     [Guid("A09D0115-8EA4-4955-9FFA-02569B29B3B8")]
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]

@@ -3,7 +3,7 @@ namespace WSMANAGERLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport()]
+    [ComImport]
     [Guid("0764725F-0041-4BCF-8CC5-1F0128F6BF42")]
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]

@@ -3,7 +3,7 @@ namespace WSMANAGERLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport()]
+    [ComImport]
     [Guid("4872DC52-8223-4675-8BE7-D91ED9E262C3")]
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]

@@ -3,7 +3,7 @@ namespace WSMANAGERLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport()]
+    [ComImport]
     [Guid("E9C35319-4C27-4D3C-A8BE-D91B24F975FD")]
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
