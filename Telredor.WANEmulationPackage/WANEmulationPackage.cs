@@ -68,7 +68,7 @@ namespace Telredor.WANEmulationPackage
 	[ProvideMenuResource(1000, 1)]
 	[ProvideToolWindow(typeof(CommonToolWindow))]
 	[DefaultRegistryRoot(@"Software\Microsoft\VisualStudio\9.0")]
-	[Guid("35ac0b3c-5917-4bfd-a445-d8e1f53be2e3")]
+	[Guid(GuidList.guidWANEmulationPackagePkgString)]
 	[ProvideAutoLoad("{adfc4e66-0397-11d1-9f4e-00a0c911004f}")]
 	[ProvideAutoLoad("{adfc4e65-0397-11d1-9f4e-00a0c911004f}")]
 
@@ -306,7 +306,7 @@ namespace Telredor.WANEmulationPackage
                     "Could not get SVsResourceManager service. Make sure that the package is sited before calling this method");
             }
 
-            Guid packageGuid = new Guid("35ac0b3c-5917-4bfd-a445-d8e1f53be2e3");
+            Guid packageGuid = new Guid(GuidList.guidWANEmulationPackagePkgString);
             int hr = resourceManager.LoadResourceString(ref packageGuid, CultureInfo.CurrentCulture.LCID, resourceName, out resourceValue);
             ErrorHandler.ThrowOnFailure(hr);
 
