@@ -1,7 +1,5 @@
 namespace WSMANAGERLib
 {
-    using System.Runtime.InteropServices;
-
     public enum MessageLevel_t
     {
         ML_Info,
